@@ -1,0 +1,37 @@
+using System;
+using Dicom.Network;
+
+namespace Alvevia.Canvas.Desktop.Dicom
+{
+    public class CFindScu
+    {
+        /// <summary>
+        /// Sends a patient-level query and blocks in Send until the association ends. Each response
+        /// that carries a dataset is written to the console.
+        /// </summary>
+        public void Find()
+        {
+            DicomCFindRequest request = DicomCFindRequest.CreatePatientQuery();
+
+            request.OnResponseReceived =
+                delegate(DicomCFindRequest req, DicomCFindResponse response)
+                {
+                    // The final status response has no dataset, so only matching rows are printed.
+                    if (response.HasDataset) 
+                    {
+                        Console.WriteLine("CFind response ({0}) {1} : Status={2}, TransferSyntax ({3}) {4}\n{5}",
+                         response.SOPClassUID.Name,
+                         response.SOPClassUID.UID,
+                         response.Status.Description,
+                         response.Command.InternalTransferSyntax,
+                         response.Command.InternalTransferSyntax.UID.UID, 
+                        "");
+                    }
+                };
+
+            DicomClient client = new DicomClient();
+            client.AddRequest(request);
+            client.Send("192.168.168.38", 105, false, "HEI", "Alvevia");
+        }
+    }
+}
