@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using Dicom.Network;
 
 namespace Alvevia.Canvas.Desktop.Dicom
@@ -31,7 +32,8 @@ namespace Alvevia.Canvas.Desktop.Dicom
 
             DicomClient client = new DicomClient();
             client.AddRequest(request);
-            client.Send("192.168.168.38", 105, false, "HEI", "Alvevia");
+            // appSettings "CFindScu.Host" and "CFindScu.Port" point the query at a server; the coded values are the default.
+            client.Send(ConfigurationManager.AppSettings["CFindScu.Host"] ?? "192.168.168.38", int.Parse(ConfigurationManager.AppSettings["CFindScu.Port"] ?? "105"), false, "HEI", "Alvevia");
         }
     }
 }

@@ -10,11 +10,11 @@ namespace Alvevia.Canvas.Desktop.Dicom
     public class EncapsulatedPDF
     {
         /// <summary>
-        /// Returns false on any exception and leaves DicomFile empty; on success DicomFile holds
+        /// DicomFile (ref) is emptied first. Returns false on any exception, leaving it empty; on success it holds
         /// the written path. Without AlveviaStudyUid every call starts a new study, so pass the
         /// same UID to keep several instances together.
         /// </summary>
-        public static bool Create(CStoreRequest CStore, string OutputPath, string PdfFile, out string DicomFile, int Instance = 1, DicomUID AlveviaStudyUid = null)
+        public static bool Create(CStoreRequest CStore, string OutputPath, string PdfFile, ref string DicomFile, int Instance = 1, DicomUID AlveviaStudyUid = null)
         {
             bool bResult = true;
 
