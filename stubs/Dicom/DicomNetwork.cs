@@ -44,7 +44,7 @@ namespace Dicom.Network
     public class DicomCStoreRequest : DicomRequest
     {
         readonly string fileName;
-        public DicomCStoreRequest(string fileName) { this.fileName = fileName; }
+        public DicomCStoreRequest(string fileName) { this.fileName = fileName.Replace('\\', Path.DirectorySeparatorChar); }
 
         internal override void Send(string host, int port, string callingAe, string calledAe)
         {
