@@ -80,8 +80,6 @@ namespace Dicom
             return Add(new DicomElement(tag, tag.VR, DicomElement.Text.GetBytes(text)));
         }
 
-        public bool Contains(DicomTag tag) { return items.ContainsKey(tag.Key); }
-
         public T Get<T>(DicomTag tag)
         {
             DicomItem item;

@@ -16,7 +16,6 @@ namespace Dicom.Network
     {
         DicomStatus(string description) { Description = description; }
         public string Description { get; private set; }
-        public override string ToString() { return Description; }
         public static readonly DicomStatus Success = new DicomStatus("Success"), Pending = new DicomStatus("Pending");
     }
 
