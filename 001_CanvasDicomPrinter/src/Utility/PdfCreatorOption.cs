@@ -48,6 +48,9 @@ namespace Canvas_Dicom_Printer.Utility
                             case PdfCreatorOptions.AutosaveFilename:
                                 AutosaveFilename = (string)value;
                                 break;
+                            case PdfCreatorOptions.AutosaveFormat:
+                                AutosaveFormat = (long)value;
+                                break;
                             case PdfCreatorOptions.AutosaveStartStandardProgram:
                                 // The numeric options are unboxed as long, so a value of any other
                                 // runtime type throws and is caught below.
@@ -94,13 +97,16 @@ namespace Canvas_Dicom_Printer.Utility
             base.AfterConstruction();
         }
 
+        public void Save(PDFCreator.clsPDFCreator pdfCreator, string ProfileName)
+        {
+            foreach (string propName in Enum.GetNames(typeof(PdfCreatorOptions)))
+                pdfCreator[ProfileName, propName] = GetType().GetProperty(propName).GetValue(this);
+        }
+
         public string AutosaveDirectory { get; set; }
 
         public string AutosaveFilename { get; set; }
 
-        /// <summary>
-        /// AutosaveFormat has no case in the switch, so this constructor never fills it.
-        /// </summary>
         public long AutosaveFormat { get; set; }
 
         public long AutosaveStartStandardProgram { get; set; }
