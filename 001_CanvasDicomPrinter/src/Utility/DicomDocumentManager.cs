@@ -6,8 +6,6 @@ using O2S.Components.PDFView4NET;
 
 namespace Canvas_Dicom_Printer.Utility
 {
-    public delegate void ThumbnailPageRenderedEventHandler( object sender, ThumbnailPageRenderedEventArgs args );
-
     public class ThumbnailPageRenderedEventArgs : EventArgs
     {
         public ThumbnailPageRenderedEventArgs( Image thumbnail, int pageIndex )
@@ -35,7 +33,7 @@ namespace Canvas_Dicom_Printer.Utility
 
         public PDFPageView PdfPageView { get; set; }
 
-        public event ThumbnailPageRenderedEventHandler ThumbnailPageRendered;
+        public event EventHandler<ThumbnailPageRenderedEventArgs> ThumbnailPageRendered;
 
         public event EventHandler ClearThumbnails;
 
