@@ -80,7 +80,7 @@ namespace DevExpress.XtraEditors
         BorderStyles border; bool showCaption;
         public new BorderStyles BorderStyle { get { return border; } set { border = value; Update2(); } }
         public bool ShowCaption { get { return showCaption; } set { showCaption = value; Update2(); } }
-        public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); } }
+        public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); Parent?.PerformLayout(); } }
         void Update2()
         {
             int b = border == BorderStyles.Simple ? 1 : 0;
@@ -103,7 +103,7 @@ namespace DevExpress.XtraEditors
     public class SplitContainerControl : Control, ISupportInitialize
     {
         readonly Control bar = new Control { BackColor = SystemColors.ControlDark, Cursor = Cursors.SizeWE };
-        readonly Button toggle = new Button { FlatStyle = FlatStyle.Flat, BackColor = SystemColors.Control };
+        readonly Button toggle = new Button { FlatStyle = FlatStyle.Flat, BackColor = SystemColors.Control, Padding = Padding.Empty, TextAlign = ContentAlignment.MiddleCenter };
         bool horizontal = true, collapsed; int position = 100, drag = -1;
         SplitCollapsePanel collapsePanel; SplitFixedPanel fixedPanel = SplitFixedPanel.Panel1; SplitPanelVisibility visibility;
 
@@ -141,7 +141,7 @@ namespace DevExpress.XtraEditors
             bool col1 = both && collapsed && collapsePanel == SplitCollapsePanel.Panel1, col2 = both && collapsed && collapsePanel == SplitCollapsePanel.Panel2;
             bool button = both && collapsePanel != SplitCollapsePanel.None;
             int total = horizontal ? ClientSize.Width : ClientSize.Height;
-            int barSize = !both ? 0 : button ? (horizontal ? 14 : 20) : 5;
+            int barSize = !both ? 0 : button ? (horizontal ? 14 : 22) : 5;
             int size1 = !show1 ? 0 : !show2 ? total : col1 ? 0 : col2 ? total - barSize
                 : fixedPanel == SplitFixedPanel.Panel2 ? total - barSize - position : position;
             size1 = Math.Max(0, Math.Min(size1, total - barSize));
@@ -175,19 +175,23 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(string text) { return Show(text, "", MessageBoxButtons.OK, MessageBoxIcon.None); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            using (var f = new XtraForm { Text = caption, FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent,
-                MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(12) })
+            var owner = Form.ActiveForm;
+            using (var f = new XtraForm { Text = caption, FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = owner == null ? FormStartPosition.CenterScreen : FormStartPosition.CenterParent,
+                MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false })
             {
-                var label = new Label { Text = text, AutoSize = true, MaximumSize = new Size(500, 0), Dock = DockStyle.Top, Padding = new Padding(0, 0, 0, 12) };
-                var row = new FlowLayoutPanel { AutoSize = true, Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft };
-                DialogResult[] results = buttons == MessageBoxButtons.OKCancel ? new[] { DialogResult.Cancel, DialogResult.OK }
-                    : buttons == MessageBoxButtons.YesNo ? new[] { DialogResult.No, DialogResult.Yes }
-                    : buttons == MessageBoxButtons.YesNoCancel ? new[] { DialogResult.Cancel, DialogResult.No, DialogResult.Yes }
+                var label = new Label { Text = text, Location = new Point(16, 16), MaximumSize = new Size(480, 0), AutoSize = true };
+                f.Controls.Add(label);
+                var size = label.GetPreferredSize(new Size(480, 0));
+                DialogResult[] results = buttons == MessageBoxButtons.OKCancel ? new[] { DialogResult.OK, DialogResult.Cancel }
+                    : buttons == MessageBoxButtons.YesNo ? new[] { DialogResult.Yes, DialogResult.No }
+                    : buttons == MessageBoxButtons.YesNoCancel ? new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel }
                     : new[] { DialogResult.OK };
-                foreach (var r in results) row.Controls.Add(new Button { Text = r.ToString(), DialogResult = r });
-                f.Controls.Add(label); f.Controls.Add(row);
-                f.AcceptButton = (IButtonControl)row.Controls[row.Controls.Count - 1];
-                return f.ShowDialog(Form.ActiveForm);
+                int width = Math.Max(size.Width + 32, results.Length * 84 + 24), y = size.Height + 32;
+                for (int i = 0; i < results.Length; i++)
+                    f.Controls.Add(new Button { Text = results[i].ToString(), DialogResult = results[i], Bounds = new Rectangle(width - (results.Length - i) * 84 - 8, y, 76, 26) });
+                f.AcceptButton = (IButtonControl)f.Controls[1];
+                f.ClientSize = new Size(width, y + 38);
+                return f.ShowDialog(owner);
             }
         }
     }

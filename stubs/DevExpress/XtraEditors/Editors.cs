@@ -152,13 +152,32 @@ namespace DevExpress.XtraEditors
             EditValue = v;
             WriteBindings();
         }
-        void WriteBindings() { foreach (Binding b in DataBindings) if (b.PropertyName == "EditValue") b.WriteValue(); }
+        // Writes EditValue into the bound property of the current row itself (null or an unconvertible text keeps no
+        // surprises: null goes in as null/default, a value that does not convert is not written).
+        internal void WriteBindings()
+        {
+            foreach (Binding b in DataBindings)
+            {
+                if (b.PropertyName != "EditValue") continue;
+                b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                var m = b.BindingManagerBase;
+                if (m == null || m.Position < 0 || m.Position >= m.Count) continue;
+                var pd = m.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
+                if (pd == null || pd.IsReadOnly) continue;
+                var t = Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
+                object v = value is DBNull ? null : value;
+                try { v = v == null ? (pd.PropertyType.IsValueType && t == pd.PropertyType ? Activator.CreateInstance(t) : null) : t.IsInstanceOfType(v) ? v : Convert.ChangeType(v, t, CultureInfo.CurrentCulture); }
+                catch (Exception) { continue; }
+                pd.SetValue(m.Current, v);
+            }
+        }
 
         public override string Text { get { return inner == null ? base.Text : DisplayText; } set { if (inner == null) base.Text = value; else EditValue = value; } }
         protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); WriteBindings(); }
         protected override void OnCreateControl() { ApplyProperties(); base.OnCreateControl(); }
         internal virtual void ApplyProperties()
         {
+            foreach (Binding b in DataBindings) if (b.PropertyName == "EditValue") b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
             if (props.Appearance.Font != null) Font = props.Appearance.Font;
             var tb = inner as TextBoxBase;
             if (tb != null) tb.ReadOnly = props.ReadOnly; else inner.Enabled = !props.ReadOnly;
