@@ -28,7 +28,7 @@ namespace DevExpress.Utils
         protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(); }
     }
 
-    public class AppearanceOptions { public bool UseFont { get; set; } public bool UseImage { get; set; } public bool UseBackColor { get; set; } }
+    public class AppearanceOptions { public bool UseFont { get; set; } public bool UseImage { get; set; } }
     public class TextOptions { public HorzAlignment HAlignment { get; set; } public VertAlignment VAlignment { get; set; } public WordWrap WordWrap { get; set; } }
     public class AppearanceObject
     {
@@ -88,8 +88,7 @@ namespace DevExpress.LookAndFeel
     public class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
-        public string SkinName { get; private set; } = "DevExpress Style";
-        public void SetSkinStyle(string skinName) { SkinName = skinName; }
+        public void SetSkinStyle(string skinName) { }
     }
 }
 

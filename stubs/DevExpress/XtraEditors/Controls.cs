@@ -32,6 +32,7 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl()
         {
             if (Appearance.Font != null) Font = Appearance.Font;
+            if (Appearance.BackColor != Color.Empty) BackColor = Appearance.BackColor;
             if (Appearance.TextOptions.HAlignment == HorzAlignment.Center) TextAlign = ContentAlignment.TopCenter;
             base.OnCreateControl();
         }

@@ -256,7 +256,6 @@ namespace DevExpress.XtraEditors
         internal override Control CreateInner() { return new DateTimePicker { Format = DateTimePickerFormat.Short }; }
         DateTimePicker Picker { get { return (DateTimePicker)inner; } }
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)props; } }
-        public DateTime DateTime { get { return EditValue is DateTime ? (DateTime)EditValue : DateTime.MinValue; } set { EditValue = value; } }
         internal override void ShowValue(object v)
         {
             if (v is DateTime && (DateTime)v >= Picker.MinDate && (DateTime)v <= Picker.MaxDate) Picker.Value = (DateTime)v;

@@ -62,7 +62,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         public string Name { get; set; }
         public string FieldName { get; set; }
-        public string Caption { get; set; }
         public bool Visible { get; set; }
         public int VisibleIndex { get; set; } = -1;
         public RepositoryItem ColumnEdit { get; set; }
@@ -71,7 +70,7 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; }
         public int MaxWidth { get; set; }
-        internal string Header { get { return Caption ?? Regex.Replace(FieldName ?? "", "(?<=[a-z])(?=[A-Z])", " "); } }
+        internal string Header { get { return Regex.Replace(FieldName ?? "", "(?<=[a-z])(?=[A-Z])", " "); } }
         internal object Value(object row)
         {
             var p = row == null || FieldName == null ? null : TypeDescriptor.GetProperties(row)[FieldName];
