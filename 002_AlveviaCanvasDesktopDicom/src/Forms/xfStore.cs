@@ -164,8 +164,6 @@ namespace Alvevia.Canvas.Desktop.Dicom.Forms
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 this.Close();
             }
-            else
-                this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
         }
 
         
