@@ -83,7 +83,7 @@ namespace Tests
         }
 
         /// A worklist server holding two entries for the called AE "WLAE".
-        DcmServer WorklistServer(int port)
+        internal static DcmServer WorklistServer(string dir, int port)
         {
             string entries = Directory.CreateDirectory(Path.Combine(dir, "wl", "WLAE")).FullName;
             File.WriteAllText(Path.Combine(entries, "lockfile"), "");
@@ -104,7 +104,7 @@ namespace Tests
         public void L8_WorklistListsEntriesAndReturnsTheChosenRow()
         {
             int port = DcmServer.FreePort(), rows = 0;
-            using (WorklistServer(port))
+            using (WorklistServer(dir, port))
             {
                 var f = new xfModalityWorklist { HostAddress = "127.0.0.1", Port = port, CalledApplicationEntity = "WLAE", CallingApplicationEntity = "CANVAS" };
                 Assert.Equal(DialogResult.OK, ShowAndPress(f, "sbOk", () =>

@@ -47,7 +47,9 @@ namespace Tests
             return d;
         }
 
-        public static readonly byte[] Pdf = Encoding.ASCII.GetBytes("%PDF-1.1\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj\n3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 200 200]>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF\n");
+        /// A one-page PDF (with the cross-reference table PDF readers need).
+        public static readonly byte[] Pdf = Encoding.ASCII.GetBytes("%PDF-1.1\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj\n3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 200 200]>>endobj\nxref\n0 4\n0000000000 65535 f \n0000000009 00000 n \n0000000052 00000 n \n0000000101 00000 n \n" +
+            "trailer<</Size 4/Root 1 0 R>>\nstartxref\n164\n%%EOF\n");
 
         /// An encapsulated-PDF file made by the library from a tiny PDF written to dir.
         public static string MakePdfDicom(string dir, string name, CStoreRequest request, int instance = 1, DicomUID study = null)
