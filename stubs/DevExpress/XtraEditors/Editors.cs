@@ -221,6 +221,7 @@ namespace DevExpress.XtraEditors
         internal ComboBoxEdit(RepositoryItemComboBox p) : base(p)
         {
             p.Items.Changed += SyncItems;
+            SyncItems();
             Box.SelectedIndexChanged += (s, e) => UserValue(Box.SelectedItem);
         }
         internal override Control CreateInner() { return new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList }; }
