@@ -89,12 +89,16 @@ namespace DevExpress.XtraBars
         public bool Checked
         {
             get { return check; }
-            set { check = value; foreach (var v in Views.OfType<CheckBox>()) v.Checked = value; }
+            set { check = value; foreach (var v in Views.OfType<CheckBox>()) Show(v); }
         }
+        // Mono draws no checked state for a flat button-like check box: the back colour shows it.
+        void Show(CheckBox b) { b.Checked = check; b.BackColor = check ? Color.LightSteelBlue : Color.Empty; }
         internal override void Click(BarItemLink link) { Checked = !Checked; base.Click(link); }
         internal override Control CreateView(BarItemLink link, bool large)
         {
-            return Button(new CheckBox { Appearance = Appearance.Button, AutoCheck = false, Checked = check, TextAlign = ContentAlignment.MiddleCenter }, link, large);
+            var b = new CheckBox { Appearance = Appearance.Button, AutoCheck = false, TextAlign = ContentAlignment.MiddleCenter };
+            Show(b);
+            return Button(b, link, large);
         }
     }
 
