@@ -87,12 +87,12 @@ namespace O2S.Components.PDFView4NET
             if (PageCount > 0)
             {
                 SizeF cur = document.GetPageSize(pageNumber);
+                int columns = layout == PDFPageDisplayLayout.MultiplePages ? 2 : 1;
                 float scale = zoomMode == PDFZoomMode.FitPage
-                    ? Math.Max(0.01f, Math.Min((ClientSize.Width - 2 * Gap) / cur.Width, (ClientSize.Height - 2 * Gap) / cur.Height))
+                    ? Math.Max(0.01f, Math.Min((ClientSize.Width - (columns + 1) * Gap) / (columns * cur.Width), (ClientSize.Height - 2 * Gap) / cur.Height))
                     : (float)zoom / 100f * 96f / 72f;
                 int first = layout == PDFPageDisplayLayout.SinglePage ? pageNumber : 0;
                 int last = layout == PDFPageDisplayLayout.SinglePage ? pageNumber : PageCount - 1;
-                int columns = layout == PDFPageDisplayLayout.MultiplePages ? 2 : 1;
                 int cellW = 0, cellH = 0;
                 for (int i = first; i <= last; i++)
                 {
