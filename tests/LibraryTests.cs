@@ -47,15 +47,26 @@ namespace Tests
             return d;
         }
 
-        /// A one-page PDF (with the cross-reference table PDF readers need).
-        public static readonly byte[] Pdf = Encoding.ASCII.GetBytes("%PDF-1.1\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj\n3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 200 200]>>endobj\nxref\n0 4\n0000000000 65535 f \n0000000009 00000 n \n0000000052 00000 n \n0000000101 00000 n \n" +
-            "trailer<</Size 4/Root 1 0 R>>\nstartxref\n164\n%%EOF\n");
+        /// A PDF with one page per width (all 300 high) and the cross-reference table PDF readers need.
+        public static string MakePdf(string dir, string name, params int[] widths)
+        {
+            var objs = new[] { "<</Type/Catalog/Pages 2 0 R>>", "<</Type/Pages/Kids[" + string.Join(" ", widths.Select((w, i) => (i + 3) + " 0 R")) + "]/Count " + widths.Length + ">>" }
+                .Concat(widths.Select(w => "<</Type/Page/Parent 2 0 R/MediaBox[0 0 " + w + " 300]>>")).ToArray();
+            var s = new StringBuilder("%PDF-1.4\n");
+            var offsets = objs.Select((o, i) => { int at = s.Length; s.Append(i + 1).Append(" 0 obj").Append(o).Append("endobj\n"); return at; }).ToArray();
+            int xref = s.Length;
+            s.Append("xref\n0 ").Append(objs.Length + 1).Append("\n0000000000 65535 f \n");
+            foreach (var o in offsets) s.Append(o.ToString("D10")).Append(" 00000 n \n");
+            s.Append("trailer<</Size ").Append(objs.Length + 1).Append("/Root 1 0 R>>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
+            string path = Path.Combine(dir, name + ".pdf");
+            File.WriteAllText(path, s.ToString(), Encoding.ASCII);
+            return path;
+        }
 
         /// An encapsulated-PDF file made by the library from a tiny PDF written to dir.
         public static string MakePdfDicom(string dir, string name, CStoreRequest request, int instance = 1, DicomUID study = null)
         {
-            string pdf = Path.Combine(dir, name + ".pdf"), file = null;
-            File.WriteAllBytes(pdf, Pdf);
+            string pdf = MakePdf(dir, name, 200), file = null;
             Assert.True(EncapsulatedPDF.Create(request, dir, pdf, ref file, instance, study));
             return file;
         }
@@ -79,7 +90,8 @@ namespace Tests
             Assert.Equal(uid.UID, ds.Get<string>(DicomTag.StudyInstanceUID));
             Assert.Equal(uid.UID + ".3", ds.Get<string>(DicomTag.SOPInstanceUID));
             Assert.Equal(1, ds.Get<int>(DicomTag.InstanceNumber));
-            Assert.Equal(DcmServer.Pdf, ds.Get<byte[]>(DicomTag.EncapsulatedDocument).Take(DcmServer.Pdf.Length)); // padded to even length
+            byte[] pdf = File.ReadAllBytes(Path.Combine(dir, "doc.pdf"));
+            Assert.Equal(pdf, ds.Get<byte[]>(DicomTag.EncapsulatedDocument).Take(pdf.Length)); // padded to even length
             Assert.Equal("application/pdf", ds.Get<string>(DicomTag.MIMETypeOfEncapsulatedDocument));
         }
 

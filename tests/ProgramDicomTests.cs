@@ -26,18 +26,8 @@ namespace Tests
         readonly string dir = DcmServer.TempDir();
         public void Dispose() { Directory.Delete(dir, true); }
 
-        string Pdf(string name)
-        {
-            string path = Path.Combine(dir, name + ".pdf");
-            File.WriteAllBytes(path, DcmServer.Pdf);
-            return path;
-        }
+        string Pdf(string name) { return DcmServer.MakePdf(dir, name, 200); }
 
-        static void Until(Func<bool> done)
-        {
-            for (int i = 0; i < 300 && !done(); i++) Thread.Sleep(100);
-            Assert.True(done());
-        }
 
         static void Click(RunningProgram p, string item) { Ui.Later(p.Form, p.Field<BarItem>(item).PerformClick); }
 
@@ -69,7 +59,7 @@ namespace Tests
             Assert.Equal(caption, f.Text);
             string text = Ui.Get(f, () => Ui.Descendants(f).OfType<Label>().First().Text);
             Ui.Press(f, "OK");
-            Until(() => !f.Visible);
+            Ui.Until(() => !f.Visible);
             return text;
         }
 
@@ -98,7 +88,7 @@ namespace Tests
                 Set(f, "tePatientID", "Q7");
                 Ui.Run(f, () => ((DateTimePicker)Ui.Field<BaseEdit>(f, "deStudyDate").Controls[0]).Value = new DateTime(2024, 5, 6));
                 Ui.Press(f, "OK");
-                Until(() => !f.Visible);
+                Ui.Until(() => !f.Visible);
                 Assert.Equal("Roe^Bo", Bar(p, "beiDicomPatient"));
                 Assert.Equal(new DateTime(2024, 5, 6), Bar(p, "beiStudyDate"));
                 Assert.Equal("Roe", Value(p.Form, "PatientLastNameTextEdit"));
@@ -108,7 +98,7 @@ namespace Tests
                 f = Ui.WaitFor<xfManualStoreRequest>(x => x.Visible && x != f);
                 Set(f, "teLastName", "Other");
                 Ui.Press(f, "Cancel");
-                Until(() => !f.Visible);
+                Ui.Until(() => !f.Visible);
                 Assert.Equal("Roe^Bo", Bar(p, "beiDicomPatient"));
                 Assert.Equal("Roe", Value(p.Form, "PatientLastNameTextEdit"));
             }
@@ -125,10 +115,10 @@ namespace Tests
                 PatientButton(p, "Worklist");
                 var f = Ui.WaitFor<xfModalityWorklist>(x => x.Visible);
                 var grid = Ui.Get(f, () => Ui.Descendants(f).OfType<DataGridView>().Single());
-                Until(() => Ui.Get(f, () => grid.Rows.Count) == 2);
+                Ui.Until(() => Ui.Get(f, () => grid.Rows.Count) == 2);
                 Ui.Run(f, () => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => "DOE^ANN2".Equals(r.Cells[0].Value)).Cells[0]);
                 Ui.Press(f, "OK");
-                Until(() => !f.Visible);
+                Ui.Until(() => !f.Visible);
                 Assert.Equal("DOE^ANN2^", Bar(p, "beiDicomPatient"));
                 Assert.Equal(new DateTime(2024, 3, 2), Bar(p, "beiStudyDate"));
                 Assert.Equal("PID2", Value(p.Form, "PatientIDTextEdit"));
@@ -175,7 +165,7 @@ namespace Tests
             var rows = Ui.Get(store, () => Ui.Field<IEnumerable>(store, "xpcCStoreStatus").Cast<CStoreStatus>().ToArray());
             Assert.All(rows, r => Assert.Equal("Ready", r.Status));
             Ui.Press(store, "Submit");
-            Until(() => rows.All(r => r.Status != "Ready"));
+            Ui.Until(() => rows.All(r => r.Status != "Ready"));
             return rows;
         }
 
@@ -190,7 +180,7 @@ namespace Tests
                 SaveSettings(p, port, DcmServer.FreePort());
                 xfStore f;
                 var rows = Submit(p, p.Field<BarItem>("bbiSubmitDicomFile").PerformClick, out f);
-                Until(() => !f.Visible);
+                Ui.Until(() => !f.Visible);
                 Assert.Equal(0, Ui.Get(p.Form, () => p.Field<XPCollection>("xpcPdfFiles").Count));
                 Assert.All(rows, r => Assert.Equal("Success", r.Status));
                 Assert.Equal(2, Directory.GetFiles(pacs).Length);
@@ -229,7 +219,7 @@ namespace Tests
                 Assert.StartsWith("Error - storescu failed", row.Status);
                 Assert.True(Ui.Get(f, () => f.Visible));
                 Ui.Press(f, "Cancel");
-                Until(() => !f.Visible);
+                Ui.Until(() => !f.Visible);
                 Assert.True(File.Exists(row.DicomFile));
                 File.Delete(row.DicomFile);
                 Assert.Equal(1, Ui.Get(p.Form, () => p.Field<XPCollection>("xpcPdfFiles").Count));
@@ -258,7 +248,7 @@ namespace Tests
                 Set(f, "seWorklistPort", 11113);
                 Set(f, "teWorklistServerAE", "WLAE");
                 Ui.Press(f, "Ok");
-                Until(() => !f.Visible);
+                Ui.Until(() => !f.Visible);
             }
             using (var p = new RunningProgram())
             {
@@ -271,7 +261,7 @@ namespace Tests
                 Assert.Equal("WLAE", Value(f, "teWorklistServerAE"));
                 Set(f, "seStoragePort", 11114);
                 Ui.Press(f, "Ok");
-                Until(() => !f.Visible);
+                Ui.Until(() => !f.Visible);
                 Assert.Equal(11114, Ui.Get(p.Form, () => StorageSettings.Instance.Port)); // the stored row was updated, not doubled
             }
         }
@@ -289,7 +279,7 @@ namespace Tests
             {
                 Click(p, "bbiConvertImage");
                 Ui.AnswerFile(png);
-                Until(() => File.Exists(dcm));
+                Ui.Until(() => File.Exists(dcm));
                 Ui.Run(p.Form, () => { });
             }
             var ds = DicomFile.Open(dcm).Dataset;

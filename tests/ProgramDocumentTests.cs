@@ -33,27 +33,8 @@ namespace Tests
 
         public void Dispose() { Directory.Delete(dir, true); }
 
-        /// A PDF with one page per width (all 300 high) and a true cross-reference table.
-        string MakePdf(string name, params int[] widths)
-        {
-            var objs = new[] { "<</Type/Catalog/Pages 2 0 R>>", "<</Type/Pages/Kids[" + string.Join(" ", widths.Select((w, i) => (i + 3) + " 0 R")) + "]/Count " + widths.Length + ">>" }
-                .Concat(widths.Select(w => "<</Type/Page/Parent 2 0 R/MediaBox[0 0 " + w + " 300]>>")).ToArray();
-            var s = new StringBuilder("%PDF-1.4\n");
-            var offsets = objs.Select((o, i) => { int at = s.Length; s.Append(i + 1).Append(" 0 obj").Append(o).Append("endobj\n"); return at; }).ToArray();
-            int xref = s.Length;
-            s.Append("xref\n0 ").Append(objs.Length + 1).Append("\n0000000000 65535 f \n");
-            foreach (var o in offsets) s.Append(o.ToString("D10")).Append(" 00000 n \n");
-            s.Append("trailer<</Size ").Append(objs.Length + 1).Append("/Root 1 0 R>>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
-            string path = Path.Combine(dir, name + ".pdf");
-            File.WriteAllText(path, s.ToString(), Encoding.ASCII);
-            return path;
-        }
+        string MakePdf(string name, params int[] widths) { return DcmServer.MakePdf(dir, name, widths); }
 
-        static void Until(Func<bool> done)
-        {
-            for (int i = 0; i < 200 && !done(); i++) Thread.Sleep(50);
-            Assert.True(done());
-        }
 
         static string Open(RunningProgram p) { return Ui.Get(p.Form, () => p.Field<PDFDocument>("pdfDocument").FilePath); }
 
@@ -98,7 +79,7 @@ namespace Tests
                 var open = p.Field<BarButtonItem>("bbiOpenPDFFile");
                 Ui.Later(p.Form, open.PerformClick);
                 Ui.AnswerFile(three);
-                Until(() => Thumbnails(p).Length == 3);
+                Ui.Until(() => Thumbnails(p).Length == 3);
                 Assert.Equal(three, Open(p));
                 Assert.Equal(new[] { 1, 2, 3 }, Thumbnails(p));
 
@@ -113,7 +94,7 @@ namespace Tests
                 Ui.Later(p.Form, open.PerformClick);
                 var dialog = Ui.WaitFor<Form>(x => x.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && x.Visible);
                 Ui.Press(dialog, "Cancel");
-                Until(() => !Ui.Get(p.Form, () => dialog.Visible));
+                Ui.Until(() => !Ui.Get(p.Form, () => dialog.Visible));
                 Assert.Empty(Thumbnails(p));
                 Assert.Equal(three, Open(p));
             }
@@ -133,7 +114,7 @@ namespace Tests
 
                 Ui.Later(p.Form, p.Field<BarButtonItem>("bbiAddPdfDocument").PerformClick);
                 Ui.AnswerFile(one);
-                Until(() => Files(p).Length == 3);
+                Ui.Until(() => Files(p).Length == 3);
                 Assert.Equal("one.pdf:1", Files(p)[2]);
 
                 var buttons = p.Field<RepositoryItemButtonEdit>("ribeRemovePdfFile");
@@ -247,7 +228,7 @@ namespace Tests
                 string copy = Path.Combine(dir, "copy.pdf");
                 Ui.Later(p.Form, p.Field<BarButtonItem>("bbiExport").PerformClick);
                 Ui.AnswerFile(copy);
-                Until(() => File.Exists(copy));
+                Ui.Until(() => File.Exists(copy));
                 Assert.Equal(original, File.ReadAllBytes(copy));
             }
         }

@@ -78,6 +78,13 @@ namespace Tests
             throw new TimeoutException("no " + typeof(T).Name + " opened");
         }
 
+        /// Waits up to thirty seconds for a condition.
+        public static void Until(Func<bool> done)
+        {
+            for (int i = 0; i < 300 && !done(); i++) Thread.Sleep(100);
+            Assert.True(done());
+        }
+
         public static Form WaitForDialog(string caption) { return WaitFor<Form>(f => f.Text == caption && f.Visible); }
 
         /// Runs on the form's UI thread and waits for it.
