@@ -32,6 +32,9 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl()
         {
             if (Appearance.Font != null) Font = Appearance.Font;
+            // A fixed-size label draws its line even where the padding leaves too little room (the WinForms label draws none).
+            int room = Height - Padding.Vertical - Font.Height;
+            if (!AutoSize && room < 0) Padding = new Padding(Padding.Left, Padding.Top, Padding.Right, Math.Max(0, Padding.Bottom + room));
             if (Appearance.BackColor != Color.Empty) BackColor = Appearance.BackColor;
             if (Appearance.TextOptions.HAlignment == HorzAlignment.Center) TextAlign = ContentAlignment.TopCenter;
             base.OnCreateControl();
