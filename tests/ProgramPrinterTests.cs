@@ -37,7 +37,7 @@ namespace Tests
             if (File.Exists(store))
             {
                 var root = XElement.Load(store);
-                root.Elements("printer").Where(p => ((string)p.Attribute("name")).StartsWith(printer)).Remove();
+                root.Elements("printer").Where(p => (string)p.Attribute("name") == printer).Remove();
                 root.Save(store);
             }
             Directory.Delete(dir, true);
@@ -68,15 +68,12 @@ namespace Tests
         }
 
         /// Clicks a button of a page just shown (posted to its form: the page's own handles may be made anew).
-        static void Click(Control c)
-        {
-            Ui.Later(c.FindForm(), ((Button)c).PerformClick);
-        }
+        static void Click(Control c) { Ui.Later(c.FindForm(), ((Button)c).PerformClick); }
 
         static T Dialog<T>(Action open) where T : Form
         {
             open();
-            return Ui.WaitFor<T>(f => f.Visible && !(f is Canvas_Dicom_Printer.MainForm));
+            return Ui.WaitFor<T>(f => f.Visible);
         }
 
         static void Close(Form f, string button = "Cancel")
@@ -237,7 +234,11 @@ namespace Tests
                     Assert.EndsWith("/" + mail + "\n", Opened(2));
                 }
             }
-            finally { File.Delete(guide); }
+            finally
+            {
+                File.Delete(guide);
+                if (!Directory.EnumerateFileSystemEntries(docs).Any()) Directory.Delete(docs);
+            }
         }
 
         [Fact]
