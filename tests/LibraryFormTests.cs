@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Alvevia.Canvas.Desktop.Dicom;
 using Alvevia.Canvas.Desktop.Dicom.Data;
@@ -19,11 +17,6 @@ namespace Tests
         readonly string dir = DcmServer.TempDir();
         public void Dispose() { Directory.Delete(dir, true); }
 
-        internal static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         /// Shows the form modally and, once it is up, lets the user act and press the named button.
         internal static DialogResult ShowAndPress(Form f, string button, Action act = null)
         {
@@ -32,7 +25,7 @@ namespace Tests
             {
                 t.Stop();
                 if (act != null) act();
-                Field<Button>(f, button).PerformClick();
+                Ui.Field<Button>(f, button).PerformClick();
                 if (f.DialogResult == DialogResult.None) f.Close();
             };
             t.Start();
@@ -44,7 +37,7 @@ namespace Tests
             return new xfStore(request) { HostAddress = "127.0.0.1", Port = port, CalledApplicationEntity = "PACS", CallingApplicationEntity = "CANVAS" };
         }
 
-        static CStoreStatus[] Rows(xfStore f) { return Field<IEnumerable>(f, "xpcCStoreStatus").Cast<CStoreStatus>().ToArray(); }
+        static CStoreStatus[] Rows(xfStore f) { return Ui.Field<IEnumerable>(f, "xpcCStoreStatus").Cast<CStoreStatus>().ToArray(); }
 
         [Fact]
         public void L6_StoreSendsEachFileOfTheRequest()
@@ -77,11 +70,6 @@ namespace Tests
             Assert.False(row.Complete);
         }
 
-        static IEnumerable<Control> Descendants(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
-        }
-
         /// A worklist server holding two entries for the called AE "WLAE".
         internal static DcmServer WorklistServer(string dir, int port)
         {
@@ -109,7 +97,7 @@ namespace Tests
                 var f = new xfModalityWorklist { HostAddress = "127.0.0.1", Port = port, CalledApplicationEntity = "WLAE", CallingApplicationEntity = "CANVAS" };
                 Assert.Equal(DialogResult.OK, ShowAndPress(f, "sbOk", () =>
                 {
-                    var grid = Descendants(f).OfType<DataGridView>().Single();
+                    var grid = Ui.Descendants(f).OfType<DataGridView>().Single();
                     rows = grid.Rows.Count;
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => "DOE^ANN2".Equals(r.Cells[0].Value)).Cells[0];
                 }));
@@ -129,12 +117,12 @@ namespace Tests
         {
             var f = new xfModalityWorklist { HostAddress = "127.0.0.1", Port = DcmServer.FreePort(), CalledApplicationEntity = "WLAE", CallingApplicationEntity = "CANVAS" };
             string message = null;
-            Assert.Equal(DialogResult.OK, ShowAndPress(f, "sbOk", () => message = Field<Control>(f, "lcMessage").Text));
+            Assert.Equal(DialogResult.OK, ShowAndPress(f, "sbOk", () => message = Ui.Field<Control>(f, "lcMessage").Text));
             Assert.Null(f.SelectedResponse);
             Assert.StartsWith("The worklist server could not be queried: findscu failed", message);
         }
 
-        static void Type(Form f, string editor, string text) { Field<BaseEdit>(f, editor).Controls[0].Text = text; }
+        static void Type(Form f, string editor, string text) { Ui.Field<BaseEdit>(f, editor).Controls[0].Text = text; }
 
         [Fact]
         public void L8_ManualEntryOkLeavesTheEditsOnTheRequest()
@@ -144,12 +132,12 @@ namespace Tests
             object shown = null;
             Assert.Equal(DialogResult.OK, ShowAndPress(f, "sbOk", () =>
             {
-                shown = Field<BaseEdit>(f, "teLastName").EditValue;
+                shown = Ui.Field<BaseEdit>(f, "teLastName").EditValue;
                 Type(f, "teLastName", "Roe");
                 Type(f, "teFirstName", "Bo");
                 Type(f, "tePatientID", "Q7");
                 Type(f, "teModality", "OT");
-                ((DateTimePicker)Field<BaseEdit>(f, "dePatientDob").Controls[0]).Value = new DateTime(1960, 5, 6);
+                ((DateTimePicker)Ui.Field<BaseEdit>(f, "dePatientDob").Controls[0]).Value = new DateTime(1960, 5, 6);
             }));
             Assert.Equal("Old", shown);
             Assert.Equal("Roe^Bo", request.PatientDicomName);
