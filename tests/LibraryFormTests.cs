@@ -17,19 +17,17 @@ namespace Tests
         readonly string dir = DcmServer.TempDir();
         public void Dispose() { Directory.Delete(dir, true); }
 
-        /// Shows the form modally and, once it is up, lets the user act and press the named button.
+        /// Shows the form modally and, once it is shown, lets the user act and press the named button.
         internal static DialogResult ShowAndPress(Form f, string button, Action act = null)
         {
-            var t = new Timer { Interval = 300 };
-            t.Tick += delegate
+            f.Shown += (s, e) => Ui.Later(f, () =>
             {
-                t.Stop();
-                if (act != null) act();
-                Ui.Field<Button>(f, button).PerformClick();
+                Ui.Guard(() => { if (act != null) act(); Ui.Field<Button>(f, button).PerformClick(); });
                 if (f.DialogResult == DialogResult.None) f.Close();
-            };
-            t.Start();
-            return f.ShowDialog();
+            });
+            var result = f.ShowDialog();
+            Ui.Check();
+            return result;
         }
 
         static xfStore StoreForm(CStoreRequest request, int port)

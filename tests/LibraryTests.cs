@@ -7,7 +7,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using Alvevia.Canvas.Desktop.Dicom;
 using Alvevia.Canvas.Desktop.Dicom.Data;
 using Dicom;
@@ -25,8 +24,8 @@ namespace Tests
             process.OutputDataReceived += delegate { };
             process.ErrorDataReceived += delegate { };
             process.BeginOutputReadLine(); process.BeginErrorReadLine();
-            for (int i = 0; i < 100; i++, Thread.Sleep(100))
-                try { new TcpClient("127.0.0.1", port).Close(); return; } catch (SocketException) { }
+            if (Ui.Eventually(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } })) return;
+            Dispose();
             throw new Exception(tool + " did not start");
         }
         public void Dispose() { if (!process.HasExited) process.Kill(); process.WaitForExit(); }

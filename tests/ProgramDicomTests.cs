@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Alvevia.Canvas.Desktop.Dicom.Data;
 using Alvevia.Canvas.Desktop.Dicom.Forms;
@@ -13,7 +12,6 @@ using Canvas_Dicom_Printer.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using Dicom;
 using Xunit;
@@ -55,11 +53,10 @@ namespace Tests
         /// The text of the message box that opens next; its OK is pressed.
         static string Message(string caption = "")
         {
-            var f = Ui.WaitFor<Form>(x => x.GetType() == typeof(XtraForm) && x.Visible);
+            var f = Ui.WaitFor<Form>(x => x.GetType() == typeof(XtraForm));
             Assert.Equal(caption, f.Text);
             string text = Ui.Get(f, () => Ui.Descendants(f).OfType<Label>().First().Text);
-            Ui.Press(f, "OK");
-            Ui.Until(() => !f.Visible);
+            Ui.Close(f, "OK");
             return text;
         }
 
@@ -82,23 +79,21 @@ namespace Tests
             using (var p = new RunningProgram())
             {
                 Click(p, "bbiNewPatient");
-                var f = Ui.WaitFor<xfManualStoreRequest>(x => x.Visible);
+                var f = Ui.WaitFor<xfManualStoreRequest>();
                 Set(f, "teLastName", "Roe");
                 Set(f, "teFirstName", "Bo");
                 Set(f, "tePatientID", "Q7");
                 Ui.Run(f, () => ((DateTimePicker)Ui.Field<BaseEdit>(f, "deStudyDate").Controls[0]).Value = new DateTime(2024, 5, 6));
-                Ui.Press(f, "OK");
-                Ui.Until(() => !f.Visible);
+                Ui.Close(f, "OK");
                 Assert.Equal("Roe^Bo", Bar(p, "beiDicomPatient"));
                 Assert.Equal(new DateTime(2024, 5, 6), Bar(p, "beiStudyDate"));
                 Assert.Equal("Roe", Value(p.Form, "PatientLastNameTextEdit"));
                 Assert.Equal("Q7", Value(p.Form, "PatientIDTextEdit"));
 
                 PatientButton(p, "New");
-                f = Ui.WaitFor<xfManualStoreRequest>(x => x.Visible && x != f);
+                f = Ui.WaitFor<xfManualStoreRequest>();
                 Set(f, "teLastName", "Other");
-                Ui.Press(f, "Cancel");
-                Ui.Until(() => !f.Visible);
+                Ui.Close(f, "Cancel");
                 Assert.Equal("Roe^Bo", Bar(p, "beiDicomPatient"));
                 Assert.Equal("Roe", Value(p.Form, "PatientLastNameTextEdit"));
             }
@@ -113,12 +108,11 @@ namespace Tests
             {
                 SaveSettings(p, DcmServer.FreePort(), port);
                 PatientButton(p, "Worklist");
-                var f = Ui.WaitFor<xfModalityWorklist>(x => x.Visible);
+                var f = Ui.WaitFor<xfModalityWorklist>();
                 var grid = Ui.Get(f, () => Ui.Descendants(f).OfType<DataGridView>().Single());
                 Ui.Until(() => Ui.Get(f, () => grid.Rows.Count) == 2);
                 Ui.Run(f, () => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => "DOE^ANN2".Equals(r.Cells[0].Value)).Cells[0]);
-                Ui.Press(f, "OK");
-                Ui.Until(() => !f.Visible);
+                Ui.Close(f, "OK");
                 Assert.Equal("DOE^ANN2^", Bar(p, "beiDicomPatient"));
                 Assert.Equal(new DateTime(2024, 3, 2), Bar(p, "beiStudyDate"));
                 Assert.Equal("PID2", Value(p.Form, "PatientIDTextEdit"));
@@ -161,7 +155,7 @@ namespace Tests
         static CStoreStatus[] Submit(RunningProgram p, Action open, out xfStore f)
         {
             Ui.Later(p.Form, open);
-            var store = f = Ui.WaitFor<xfStore>(x => x.Visible);
+            var store = f = Ui.WaitFor<xfStore>();
             var rows = Ui.Get(store, () => Ui.Field<IEnumerable>(store, "xpcCStoreStatus").Cast<CStoreStatus>().ToArray());
             Assert.All(rows, r => Assert.Equal("Ready", r.Status));
             Ui.Press(store, "Submit");
@@ -218,8 +212,7 @@ namespace Tests
                 var row = Submit(p, p.Field<SimpleButton>("sbStoreDicoms").PerformClick, out f).Single();
                 Assert.StartsWith("Error - storescu failed", row.Status);
                 Assert.True(Ui.Get(f, () => f.Visible));
-                Ui.Press(f, "Cancel");
-                Ui.Until(() => !f.Visible);
+                Ui.Close(f, "Cancel");
                 Assert.True(File.Exists(row.DicomFile));
                 File.Delete(row.DicomFile);
                 Assert.Equal(1, Ui.Get(p.Form, () => p.Field<XPCollection>("xpcPdfFiles").Count));
@@ -230,7 +223,7 @@ namespace Tests
         static xfSettings OpenSettings(RunningProgram p)
         {
             Click(p, "bbiSettings");
-            return Ui.WaitFor<xfSettings>(x => x.Visible);
+            return Ui.WaitFor<xfSettings>();
         }
 
         [Fact]
@@ -247,8 +240,7 @@ namespace Tests
                 Set(f, "teWorklistHost", "127.0.0.2");
                 Set(f, "seWorklistPort", 11113);
                 Set(f, "teWorklistServerAE", "WLAE");
-                Ui.Press(f, "Ok");
-                Ui.Until(() => !f.Visible);
+                Ui.Close(f, "Ok");
             }
             using (var p = new RunningProgram())
             {
@@ -260,8 +252,7 @@ namespace Tests
                 Assert.Equal(11113, Convert.ToInt32(Value(f, "seWorklistPort")));
                 Assert.Equal("WLAE", Value(f, "teWorklistServerAE"));
                 Set(f, "seStoragePort", 11114);
-                Ui.Press(f, "Ok");
-                Ui.Until(() => !f.Visible);
+                Ui.Close(f, "Ok");
                 Assert.Equal(11114, Ui.Get(p.Form, () => StorageSettings.Instance.Port)); // the stored row was updated, not doubled
             }
         }

@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Canvas_Dicom_Printer.Data;
 using DevExpress.Xpo;
@@ -92,9 +90,8 @@ namespace Tests
 
                 // Cancelling a later Open keeps the document but leaves the thumbnail strip empty.
                 Ui.Later(p.Form, open.PerformClick);
-                var dialog = Ui.WaitFor<Form>(x => x.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && x.Visible);
-                Ui.Press(dialog, "Cancel");
-                Ui.Until(() => !Ui.Get(p.Form, () => dialog.Visible));
+                var dialog = Ui.WaitFor<Form>(Ui.IsFileDialog);
+                Ui.Close(dialog, "Cancel");
                 Assert.Empty(Thumbnails(p));
                 Assert.Equal(three, Open(p));
             }
@@ -241,7 +238,7 @@ namespace Tests
                 Ui.Run(p.Form, p.Field<BarButtonItem>("bbiSaveChanges").PerformClick);
                 Ui.Later(p.Form, p.Field<BarButtonItem>("bbiExport").PerformClick);
                 Ui.Run(p.Form, () => { });   // a save dialog would be up by now
-                Assert.DoesNotContain(Application.OpenForms.Cast<Form>().ToList(), f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && f.Visible);
+                Assert.DoesNotContain(Ui.Shown<Form>(), Ui.IsFileDialog);
             }
         }
 

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Canvas_Dicom_Printer.Controls.Help;
@@ -63,7 +62,7 @@ namespace Tests
 
         string Opened(int lines)
         {
-            for (int i = 0; i < 100 && (!File.Exists(Log) || File.ReadAllLines(Log).Length < lines); i++) Thread.Sleep(100);
+            Ui.Eventually(() => File.Exists(Log) && File.ReadAllLines(Log).Length >= lines);
             return File.Exists(Log) ? File.ReadAllText(Log) : "";
         }
 
@@ -73,13 +72,7 @@ namespace Tests
         static T Dialog<T>(Action open) where T : Form
         {
             open();
-            return Ui.WaitFor<T>(f => f.Visible);
-        }
-
-        static void Close(Form f, string button = "Cancel")
-        {
-            Ui.Press(f, button);
-            for (int i = 0; i < 100 && f.IsHandleCreated && !f.IsDisposed && f.Visible; i++) Thread.Sleep(50);
+            return Ui.WaitFor<T>();
         }
 
         static Control Page(RunningProgram p, string tab, string field)
@@ -100,17 +93,17 @@ namespace Tests
                 var item = p.Field<BarButtonItem>("bbiInstallPrinter");
                 var x = Dialog<xfNewPrinter>(() => Ui.Later(p.Form, item.PerformClick));
                 Ui.Run(x, () => Ui.Field<TextEdit>(x, "tePrinterName").Text = printer);
-                Close(x, "Ok");
+                Ui.Close(x, "Ok");
                 Assert.Contains(printer, Printers());
 
                 x = Dialog<xfNewPrinter>(() => Ui.Later(p.Form, item.PerformClick));
                 Ui.Run(x, () => Ui.Field<TextEdit>(x, "tePrinterName").Text = printer);
                 Ui.Press(x, "Ok");
-                var refused = Ui.WaitFor<XtraForm>(f => f.Visible && f.GetType() == typeof(XtraForm));
+                var refused = Ui.WaitFor<XtraForm>(f => f.GetType() == typeof(XtraForm));
                 Assert.Contains("choose a new name", Ui.Get(refused, () => Ui.Descendants(refused).OfType<Label>().First().Text));
-                Close(refused, "OK");
+                Ui.Close(refused, "OK");
                 Assert.True(Ui.Get(x, () => x.Visible));
-                Close(x);
+                Ui.Close(x, "Cancel");
                 Assert.Equal(1, Printers().Count(n => n == printer));
             }
         }
@@ -155,11 +148,10 @@ namespace Tests
                 Assert.Equal(Path.GetFullPath(Application.ExecutablePath), Ui.Get(x, () => program.Text));
                 Ui.Later(x, () => folder.PerformClick(folder.Properties.Buttons.First(b => (string)b.Tag == "Open")));
                 Ui.AnswerFolder(dir);
-                for (int i = 0; i < 100 && Ui.Get(x, () => folder.Text) != dir; i++) Thread.Sleep(50);
-                Assert.Equal(dir, Ui.Get(x, () => folder.Text));
+                Ui.Until(() => Ui.Get(x, () => folder.Text) == dir);
                 // Browse opens only a folder that exists: a missing one is left alone.
                 Ui.Run(x, () => { folder.Text = Path.Combine(dir, "missing"); folder.PerformClick(folder.Properties.Buttons.First(b => (string)b.Tag == "Browse")); });
-                Close(x);
+                Ui.Close(x, "Cancel");
             }
         }
 
@@ -200,9 +192,9 @@ namespace Tests
             OpenerOnPath(url);
             using (var p = new RunningProgram())
             {
-                Close(Started<xfSettings>(p, "sbDicomSettings"));
-                Close(Started<xfNewPrinter>(p, "sbRegisterPrinter"));
-                Close(Started<xfPrinterProperties>(p, "sbPrinterSettings"));
+                Ui.Close(Started<xfSettings>(p, "sbDicomSettings"), "Cancel");
+                Ui.Close(Started<xfNewPrinter>(p, "sbRegisterPrinter"), "Cancel");
+                Ui.Close(Started<xfPrinterProperties>(p, "sbPrinterSettings"), "Cancel");
                 Click(Ui.Field<Control>(Page(p, "bsvtGettingsStarted", "xcGettingStarted"), "sbInstallPrinterDrivers"));
                 Assert.EndsWith("/" + url + "\n", Opened(1));
                 Assert.True(Ui.Get(p.Form, () => p.Form.Visible));

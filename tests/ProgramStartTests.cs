@@ -41,7 +41,7 @@ namespace Tests
                 Ui.Run(install, () => Ui.Descendants(install).OfType<TextBox>().First().Text = "AAAA-BBBB-CCCC");
                 Ui.Press(install, "Install");
                 Ui.Press(install, "Cancel");
-                Ui.Press(Ui.WaitFor<EvaluationDialog>(d => d.Visible), "Exit");
+                Ui.Press(Ui.WaitFor<EvaluationDialog>(), "Exit");
                 Assert.True(p.Exited());
             }
         }
