@@ -24,7 +24,7 @@ namespace Tests
             process.OutputDataReceived += delegate { };
             process.ErrorDataReceived += delegate { };
             process.BeginOutputReadLine(); process.BeginErrorReadLine();
-            if (Ui.Eventually(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } })) return;
+            if (Ui.Eventually(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } }, false)) return;
             Dispose();
             throw new Exception(tool + " did not start");
         }

@@ -53,7 +53,7 @@ namespace Tests
                 try { if (last != null) Ui.Later(last, () => { if (!last.IsDisposed) last.Close(); }); }
                 catch (InvalidOperationException) { }   // closed meanwhile
                 return thread.Join(200);
-            });
+            }, false);   // a kept error is thrown once the program has ended
         }
 
         public void Dispose() { Assert.True(Close(), "the program did not end"); Ui.Check(); }
@@ -96,12 +96,12 @@ namespace Tests
             if (e != null) ExceptionDispatchInfo.Capture(e).Throw();
         }
 
-        /// Polls until done or out of patience; a kept error ends the wait.
-        public static bool Eventually(Func<bool> done)
+        /// Polls until done or out of patience; a kept error ends the wait, unless check is false.
+        public static bool Eventually(Func<bool> done, bool check = true)
         {
             for (var end = DateTime.UtcNow + Patience; !done(); Thread.Sleep(50))
             {
-                Check();
+                if (check) Check();
                 if (DateTime.UtcNow > end) return false;
             }
             return true;
