@@ -202,7 +202,7 @@ namespace Tests
         }
 
         [Fact]
-        public void P10_AFailedSendShowsTheErrorAndKeepsFilesAndForm()
+        public void P10_AFailedSendKeepsFilesAndFormAndAStoreWithoutPatientAsksForOne()
         {
             using (var p = new RunningProgram(Pdf("a")))
             {
@@ -217,6 +217,12 @@ namespace Tests
                 File.Delete(row.DicomFile);
                 Assert.Equal(1, Ui.Get(p.Form, () => p.Field<XPCollection>("xpcPdfFiles").Count));
                 Assert.True(File.Exists(Path.Combine(dir, "a.pdf")));
+
+                // A worklist confirmed without a row leaves no patient.
+                PatientButton(p, "Worklist");
+                Ui.Close(Ui.WaitFor<xfModalityWorklist>(), "OK");
+                Click(p, "bbiSubmitDicomFile");
+                Assert.Equal("Please supply a patient", Message());
             }
         }
 

@@ -144,7 +144,7 @@ namespace Tests
                 var program = Ui.Field<ButtonEdit>(x, "RunProgramAfterSavingProgramnameTextEdit");
                 var folder = Ui.Field<ButtonEdit>(x, "AutosaveDirectoryTextEdit");
                 Ui.Run(x, () => { program.Text = ""; parameters.PerformClick(parameters.Properties.Buttons[0]); program.PerformClick(program.Properties.Buttons[0]); });
-                Assert.Equal("'<OutputFilename>' /printer", Ui.Get(x, () => parameters.Text));
+                Assert.Equal("\"<OutputFilename>\" /printer", Ui.Get(x, () => parameters.Text));
                 Assert.Equal(Path.GetFullPath(Application.ExecutablePath), Ui.Get(x, () => program.Text));
                 Ui.Later(x, () => folder.PerformClick(folder.Properties.Buttons.First(b => (string)b.Tag == "Open")));
                 Ui.AnswerFolder(dir);

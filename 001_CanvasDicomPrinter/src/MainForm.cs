@@ -522,6 +522,11 @@ namespace Canvas_Dicom_Printer
         {
             var s = StorageSettings.Instance;
 
+            if( xpcCStore.Count == 0 )
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show( "Please supply a patient" ); return;
+            }
+
             // The DICOM files are written to the temporary path before the dialog opens, so
             // cancelling leaves them in place.
             CStoreRequest store = GetStorageRequests();

@@ -57,7 +57,7 @@ namespace Canvas_Dicom_Printer.Forms
         private void RunProgramAfterSavingProgramParametersTextEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             //wellknown parameters
-            RunProgramAfterSavingProgramParametersTextEdit.Text = @"'<OutputFilename>' /printer";
+            RunProgramAfterSavingProgramParametersTextEdit.Text = @"""<OutputFilename>"" /printer";
         }
         private void AutosaveDirectoryTextEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
