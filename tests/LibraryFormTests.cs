@@ -57,7 +57,7 @@ namespace Tests
         }
 
         [Fact]
-        public void L6_StoreMarksTheRowWhenNothingListens()
+        public void L6_StoreMarksTheRowWhenNothingListensOrTheStoreIsRefused()
         {
             var request = new CStoreRequest();
             request.Files.Add(DcmServer.MakePdfDicom(dir, "a", request));
@@ -66,6 +66,17 @@ namespace Tests
             var row = Rows(f).Single();
             Assert.StartsWith("Error - storescu failed", row.Status);
             Assert.False(row.Complete);
+
+            // The node takes the association but answers the store with a refusal: the study is over its quota.
+            int port = DcmServer.FreePort();
+            using (DcmServer.Archive(dir, port, "PACS", "1kb"))
+            {
+                f = StoreForm(request, port);
+                Assert.Equal(DialogResult.Cancel, ShowAndPress(f, "sbStore"));
+                row = Rows(f).Single();
+                Assert.Equal("Error - Refused: OutOfResources", row.Status);
+                Assert.False(row.Complete);
+            }
         }
 
         /// A worklist server holding two entries for the called AE "WLAE".

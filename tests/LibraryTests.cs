@@ -39,6 +39,15 @@ namespace Tests
             return port;
         }
 
+        /// dcmqrscp with one AE, whose studies (up to the given size each) are kept in dir/db.
+        public static DcmServer Archive(string dir, int port, string ae, string studySize)
+        {
+            string db = Directory.CreateDirectory(Path.Combine(dir, "db")).FullName, config = Path.Combine(dir, "qr.cfg");
+            File.WriteAllText(config, "NetworkTCPPort = " + port + "\nMaxPDUSize = 16384\nMaxAssociations = 16\n" +
+                "HostTable BEGIN\nHostTable END\nVendorTable BEGIN\nVendorTable END\nAETable BEGIN\n" + ae + " " + db + " RW (10, " + studySize + ") ANY\nAETable END\n");
+            return new DcmServer("dcmqrscp", "-c " + config, port);
+        }
+
         public static string TempDir()
         {
             var d = Path.Combine(Path.GetTempPath(), "dcmtest-" + Guid.NewGuid().ToString("N"));
@@ -80,15 +89,16 @@ namespace Tests
         public void L1_EncapsulatedPdfCarriesPatientUidsAndDocument()
         {
             var uid = DicomUtility.GenerateUid();
-            string file = DcmServer.MakePdfDicom(dir, "doc", new CStoreRequest { PatientLastName = "Doe", PatientFirstName = "Jane", PatientID = "P1" }, 3, uid);
+            string file = DcmServer.MakePdfDicom(dir, "doc", new CStoreRequest { PatientLastName = "Doe", PatientFirstName = "Jane", PatientID = "P1", PatientDob = new DateTime(1961, 2, 3) }, 3, uid);
 
             var ds = DicomFile.Open(file).Dataset;
             Assert.Equal("Doe^Jane", ds.Get<string>(DicomTag.PatientName));
             Assert.Equal("P1", ds.Get<string>(DicomTag.PatientID));
+            Assert.Equal(new DateTime(1961, 2, 3), ds.Get<DateTime>(DicomTag.PatientBirthDate));
             Assert.Equal(DicomUID.EncapsulatedPDFStorage.UID, ds.Get<string>(DicomTag.SOPClassUID));
             Assert.Equal(uid.UID, ds.Get<string>(DicomTag.StudyInstanceUID));
             Assert.Equal(uid.UID + ".3", ds.Get<string>(DicomTag.SOPInstanceUID));
-            Assert.Equal(1, ds.Get<int>(DicomTag.InstanceNumber));
+            Assert.Equal(3, ds.Get<int>(DicomTag.InstanceNumber));
             byte[] pdf = File.ReadAllBytes(Path.Combine(dir, "doc.pdf"));
             Assert.Equal(pdf, ds.Get<byte[]>(DicomTag.EncapsulatedDocument).Take(pdf.Length)); // padded to even length
             Assert.Equal("application/pdf", ds.Get<string>(DicomTag.MIMETypeOfEncapsulatedDocument));
@@ -135,6 +145,11 @@ namespace Tests
             Assert.Equal("Maker", s.Manufacturer);
             Assert.Equal("Model 1", s.ManufacturerModelName);
             Assert.Equal("L", s.Laterality);
+
+            // No Laterality tag at all: ImageLaterality still stands in.
+            new DicomFile(new DicomDataset().Add(DicomTag.SOPClassUID, DicomUID.SecondaryCaptureImageStorage)
+                .Add(DicomTag.SOPInstanceUID, "1.2.3.8").Add(DicomTag.ImageLaterality, "R")).Save(file);
+            Assert.Equal("R", DicomFileSummaryInformation.Open(file).Laterality);
         }
 
         /// CFindScu reads its server from appSettings: run it in a domain whose config file names the server.
@@ -164,11 +179,8 @@ namespace Tests
         [Fact]
         public void L4_CFindScuPrintsThePatientsOfTheServer()
         {
-            string db = Directory.CreateDirectory(Path.Combine(dir, "db")).FullName;
             int port = DcmServer.FreePort();
-            File.WriteAllText(Path.Combine(dir, "qr.cfg"), "NetworkTCPPort = " + port + "\nMaxPDUSize = 16384\nMaxAssociations = 16\n" +
-                "HostTable BEGIN\nHostTable END\nVendorTable BEGIN\nVendorTable END\nAETable BEGIN\nAlvevia " + db + " RW (10, 1024mb) ANY\nAETable END\n");
-            using (new DcmServer("dcmqrscp", "-c " + Path.Combine(dir, "qr.cfg"), port))
+            using (DcmServer.Archive(dir, port, "Alvevia", "1024mb"))
             {
                 var client = new Dicom.Network.DicomClient();
                 client.AddRequest(new Dicom.Network.DicomCStoreRequest(DcmServer.MakePdfDicom(dir, "p", new CStoreRequest { PatientLastName = "Roe", PatientID = "Q7" })));

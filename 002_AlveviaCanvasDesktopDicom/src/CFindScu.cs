@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using Dicom.Log;
 using Dicom.Network;
 
 namespace Alvevia.Canvas.Desktop.Dicom
@@ -26,7 +27,7 @@ namespace Alvevia.Canvas.Desktop.Dicom
                          response.Status.Description,
                          response.Command.InternalTransferSyntax,
                          response.Command.InternalTransferSyntax.UID.UID, 
-                        "");
+                        response.Dataset.WriteToString());
                     }
                 };
 

@@ -31,8 +31,7 @@ namespace Alvevia.Canvas.Desktop.Dicom
 
                 // demographics
                 CreatePatientDemographicsModule(ref dataset, CStore);
-                // The birth date is today's date, not a value taken from CStore.
-                dataset.Add(DicomTag.PatientBirthDate, DateTime.Today);
+                dataset.Add(DicomTag.PatientBirthDate, CStore.PatientDob);
 
                 //Create studyUID
                 if (AlveviaStudyUid == null)
@@ -55,8 +54,7 @@ namespace Alvevia.Canvas.Desktop.Dicom
                 // same dataset.
                 var pixelData = dataset.Add<byte>(DicomTag.EncapsulatedDocument, bytes);
 
-                // InstanceNumber stays 1 whatever Instance is passed.
-                pixelData.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomIntegerString(DicomTag.InstanceNumber, 1) });
+                pixelData.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomIntegerString(DicomTag.InstanceNumber, Instance) });
                 pixelData.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomDate(DicomTag.ContentDate, DateTime.Now) });
                 pixelData.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomTime(DicomTag.ContentTime, DateTime.Now) });
                 pixelData.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomDateTime(DicomTag.AcquisitionDateTime, DateTime.Now) });

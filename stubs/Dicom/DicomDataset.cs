@@ -1,4 +1,4 @@
-// Stand-in for fo-dicom (Dicom namespace): dataset, elements and sequences, values converted by VR.
+// Stand-in for fo-dicom (Dicom namespace): dataset, elements and sequences, values converted by VR; a dataset written as text (Dicom.Log).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -95,5 +95,18 @@ namespace Dicom
 
         public IEnumerator<DicomItem> GetEnumerator() { return items.Values.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+}
+
+namespace Dicom.Log
+{
+    public static class LogExtensions
+    {
+        // One line an item: tag, VR and the value as text (a sequence by its number of items).
+        public static string WriteToString(this DicomDataset dataset)
+        {
+            return string.Join("\n", dataset.Select(i => string.Format("{0} {1} [{2}]", i.Tag, i.VR,
+                i is DicomElement ? ((DicomElement)i).Value(typeof(string)) : ((DicomSequence)i).Items.Count + " item(s)")));
+        }
     }
 }

@@ -12,18 +12,29 @@ namespace Dicom.Network
         public DicomNetworkException(string message) : base(message) { }
     }
 
+    public enum DicomState { Success, Pending, Warning, Failure }
+
     public class DicomStatus
     {
-        DicomStatus(string description) { Description = description; }
+        DicomStatus(string description, DicomState state) { Description = description; State = state; }
         public string Description { get; private set; }
-        public static readonly DicomStatus Success = new DicomStatus("Success"), Pending = new DicomStatus("Pending");
+        public DicomState State { get; private set; }
+        public static readonly DicomStatus Success = new DicomStatus("Success", DicomState.Success), Pending = new DicomStatus("Pending", DicomState.Pending);
+
+        // A status as dcmtk names it: "Success", "Warning: ..." or a failure such as "Refused: OutOfResources".
+        internal static DicomStatus Parse(string description)
+        {
+            return description == "Success" ? Success : new DicomStatus(description, description.StartsWith("Warning") ? DicomState.Warning : DicomState.Failure);
+        }
     }
 
     public abstract class DicomRequest
     {
         internal abstract void Send(string host, int port, string callingAe, string calledAe);
 
-        internal static void Run(string tool, string args)
+        // A tool that received an answer (its output holds the text answered) may end with a non-zero code for
+        // that answer's status: the status is then the caller's to read, not an error of the tool.
+        internal static string Run(string tool, string args, string answered = null)
         {
             var psi = new ProcessStartInfo(tool, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             using (var p = Process.Start(psi))
@@ -32,22 +43,36 @@ namespace Dicom.Network
                 string output = p.StandardOutput.ReadToEnd() + err.Result;
                 p.WaitForExit();
                 var errors = output.Split('\n').Where(l => l.StartsWith("E: ") || l.StartsWith("F: ")).ToArray();
-                if (p.ExitCode != 0 || errors.Length > 0)
+                if (p.ExitCode != 0 && (answered == null || !output.Contains(answered)) || errors.Length > 0)
                     throw new DicomNetworkException(string.Format("{0} failed ({1}): {2}", tool, p.ExitCode, string.Join(" ", errors).Trim()));
+                return output;
             }
         }
 
         internal static string Quote(string s) { return "\"" + s + "\""; }
     }
 
+    public class DicomCStoreResponse
+    {
+        internal DicomCStoreResponse(DicomStatus status) { Status = status; }
+        public DicomStatus Status { get; private set; }
+    }
+
     public class DicomCStoreRequest : DicomRequest
     {
+        public delegate void ResponseDelegate(DicomCStoreRequest request, DicomCStoreResponse response);
+        const string Answer = "I: Received Store Response (";
+
         readonly string fileName;
         public DicomCStoreRequest(string fileName) { this.fileName = fileName.Replace('\\', Path.DirectorySeparatorChar); }
+        public ResponseDelegate OnResponseReceived { get; set; }
 
         internal override void Send(string host, int port, string callingAe, string calledAe)
         {
-            Run("storescu", string.Format("-to 10 -aet {0} -aec {1} {2} {3} {4}", Quote(callingAe), Quote(calledAe), host, port, Quote(fileName)));
+            string answer = Run("storescu", string.Format("-v -to 10 -aet {0} -aec {1} {2} {3} {4}", Quote(callingAe), Quote(calledAe), host, port, Quote(fileName)), Answer)
+                .Split('\n').FirstOrDefault(l => l.StartsWith(Answer));
+            if (answer != null && OnResponseReceived != null)
+                OnResponseReceived(this, new DicomCStoreResponse(DicomStatus.Parse(answer.Substring(Answer.Length).TrimEnd('\r', ')'))));
         }
     }
 

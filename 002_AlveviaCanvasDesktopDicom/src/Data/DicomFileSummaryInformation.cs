@@ -106,7 +106,7 @@ namespace Alvevia.Canvas.Desktop.Dicom.Data
                 try
                 {
                     Laterality = f.Dataset.
-                        Get<string>(DicomTag.Laterality);
+                        Get<string>(DicomTag.Laterality, string.Empty);
                     if (string.IsNullOrEmpty(Laterality))
                         Laterality = f.Dataset.
                             Get<string>(DicomTag.ImageLaterality);                        

@@ -117,11 +117,12 @@ namespace Alvevia.Canvas.Desktop.Dicom.Forms
         /// <summary>
         /// Sends every row in the collection, each through its own DicomClient holding a single
         /// C-STORE request. A failing file does not stop the loop. The result is true only if every
-        /// Send returned without throwing.
+        /// Send returned without throwing and the node did not answer with a failure status.
         /// </summary>
         private bool StoreDicoms()
         {
             marqueeProgressBarControl1.Visible = true;
+            sbStore.Enabled = false;
             bool success = true;
             foreach (CStoreStatus storageItem in xpcCStoreStatus)
             {
@@ -129,9 +130,14 @@ namespace Alvevia.Canvas.Desktop.Dicom.Forms
                 {
                     DicomClient dicomClient = new DicomClient();
                     var request = new DicomCStoreRequest(storageItem.DicomFile);
+                    DicomStatus status = null;
+                    request.OnResponseReceived = (req, response) => status = response.Status;
                     dicomClient.AddRequest(request);
                     dicomClient.Send(HostAddress, Port,
                         UseTLS, CallingApplicationEntity, CalledApplicationEntity);
+                    // A node that refuses or fails the store says so in its response, not by an exception.
+                    if (status == null || status.State == DicomState.Failure)
+                        throw new DicomNetworkException(status == null ? "No store response" : status.Description);
                     storageItem.Complete = true;
                     storageItem.Status = "Success";
                 }
@@ -149,10 +155,12 @@ namespace Alvevia.Canvas.Desktop.Dicom.Forms
                     gcvCFindResponse.RefreshData();
                 }
                 // The loop runs on the UI thread, so this lets the grid repaint and the marquee
-                // animate between sends.
+                // animate between sends. Store stays disabled meanwhile, so a click cannot start
+                // a second loop.
                 Application.DoEvents();
 
             }
+            sbStore.Enabled = true;
             return success;
         }
 
