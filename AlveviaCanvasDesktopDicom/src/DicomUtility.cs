@@ -22,8 +22,8 @@ namespace Alvevia.Canvas.Desktop.Dicom
             if (System.IO.File.Exists(DicomFileName))
             {
                 //Load file
-                global::Dicom.DicomFile dataFile = global::Dicom.DicomFile.Open(DicomFileName);
-                global::Dicom.Imaging.DicomImage image = new global::Dicom.Imaging.DicomImage(dataFile.Dataset);
+                DicomFile dataFile = DicomFile.Open(DicomFileName);
+                DicomImage image = new DicomImage(dataFile.Dataset);
                 Image = image.RenderImage(0);
             }
             return Image;
@@ -32,48 +32,48 @@ namespace Alvevia.Canvas.Desktop.Dicom
         /// Writes fixed placeholder values: male sex, the current date and time, modality CR, and
         /// counts of one study, one series and one instance.
         /// </summary>
-        public static void FillDataset(global::Dicom.DicomDataset dataset)
+        public static void FillDataset(DicomDataset dataset)
         {
-            dataset.Add(global::Dicom.DicomTag.PatientSex, "M");
-            dataset.Add(global::Dicom.DicomTag.StudyDate, DateTime.Now);
-            dataset.Add(global::Dicom.DicomTag.StudyTime, DateTime.Now);
-            dataset.Add(global::Dicom.DicomTag.AccessionNumber, string.Empty);
-            dataset.Add(global::Dicom.DicomTag.ReferringPhysicianName, string.Empty);
-            dataset.Add(global::Dicom.DicomTag.StudyID, "1");
-            dataset.Add(global::Dicom.DicomTag.SeriesNumber, "1");
-            dataset.Add(global::Dicom.DicomTag.ModalitiesInStudy, "CR");
+            dataset.Add(DicomTag.PatientSex, "M");
+            dataset.Add(DicomTag.StudyDate, DateTime.Now);
+            dataset.Add(DicomTag.StudyTime, DateTime.Now);
+            dataset.Add(DicomTag.AccessionNumber, string.Empty);
+            dataset.Add(DicomTag.ReferringPhysicianName, string.Empty);
+            dataset.Add(DicomTag.StudyID, "1");
+            dataset.Add(DicomTag.SeriesNumber, "1");
+            dataset.Add(DicomTag.ModalitiesInStudy, "CR");
 
-            dataset.Add(global::Dicom.DicomTag.Modality, "CR");
-            dataset.Add(global::Dicom.DicomTag.NumberOfStudyRelatedInstances, "1");
-            dataset.Add(global::Dicom.DicomTag.NumberOfStudyRelatedSeries, "1");
-            dataset.Add(global::Dicom.DicomTag.NumberOfSeriesRelatedInstances, "1");
-            dataset.Add(global::Dicom.DicomTag.ImageLaterality, "");
+            dataset.Add(DicomTag.Modality, "CR");
+            dataset.Add(DicomTag.NumberOfStudyRelatedInstances, "1");
+            dataset.Add(DicomTag.NumberOfStudyRelatedSeries, "1");
+            dataset.Add(DicomTag.NumberOfSeriesRelatedInstances, "1");
+            dataset.Add(DicomTag.ImageLaterality, "");
         }
 
         /// <summary>
         /// Appends the instance number to the study UID, e.g. study "X" with Instance 2 gives
         /// "X.2". That value becomes both the series and the SOP instance UID, and is returned.
         /// </summary>
-        public static String SetDatasetInstanceUids(global::Dicom.DicomDataset dataset, global::Dicom.DicomUID StudyIntanceUid, int Instance = 1)
+        public static String SetDatasetInstanceUids(DicomDataset dataset, DicomUID StudyInstanceUid, int Instance = 1)
         {
-            string LatestSeriresInstanceUid = string.Format("{0}.{1}", StudyIntanceUid.UID, Instance);
-            dataset.Add(global::Dicom.DicomTag.StudyInstanceUID, StudyIntanceUid.UID);
-            dataset.Add(global::Dicom.DicomTag.SeriesInstanceUID, LatestSeriresInstanceUid);
-            dataset.Add(global::Dicom.DicomTag.SOPInstanceUID, LatestSeriresInstanceUid);
-            return LatestSeriresInstanceUid;
+            string LatestSeriesInstanceUid = string.Format("{0}.{1}", StudyInstanceUid.UID, Instance);
+            dataset.Add(DicomTag.StudyInstanceUID, StudyInstanceUid.UID);
+            dataset.Add(DicomTag.SeriesInstanceUID, LatestSeriesInstanceUid);
+            dataset.Add(DicomTag.SOPInstanceUID, LatestSeriesInstanceUid);
+            return LatestSeriesInstanceUid;
         }
         /// <summary>
         /// Fixed root, a dot, then UTC ticks: about 26 + 1 + 18 = 45 characters, within the
         /// 64-character UID limit. Two calls in the same tick return the same UID.
         /// </summary>
-        public static global::Dicom.DicomUID GenerateUid()
+        public static DicomUID GenerateUid()
         {
             var builder = new StringBuilder();
             builder.Append("1.2.826.0.1.3680043.9.1161")
                     .Append('.')
                     .Append(DateTime.UtcNow.Ticks);
 
-            return new global::Dicom.DicomUID(builder.ToString(), "SOP Instance UID", global::Dicom.DicomUidType.SOPInstance);
+            return new DicomUID(builder.ToString(), "SOP Instance UID", DicomUidType.SOPInstance);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Alvevia.Canvas.Desktop.Dicom
                 string outputDicomFile = string.Format("{0}\\{1}.dcm", OutputPath, Path.GetFileNameWithoutExtension(PdfFile));
 
 
-                var dataset = new global::Dicom.DicomDataset();
+                var dataset = new DicomDataset();
 
                 // demographics
                 CreatePatientDemographicsModule(ref dataset, CStore);
@@ -41,40 +41,37 @@ namespace Alvevia.Canvas.Desktop.Dicom
 
                 DicomUtility.SetDatasetInstanceUids(dataset, AlveviaStudyUid, Instance);
 
-                dataset.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomLongString(DicomTag.Manufacturer, string.Empty) });
+                dataset.Add(new DicomLongString(DicomTag.Manufacturer, string.Empty));
 
-                dataset.Add(global::Dicom.DicomTag.SOPClassUID, global::Dicom.DicomUID.EncapsulatedPDFStorage);
-                dataset.Add(global::Dicom.DicomTag.ConversionType, "WSD");
+                dataset.Add(DicomTag.SOPClassUID, DicomUID.EncapsulatedPDFStorage);
+                dataset.Add(DicomTag.ConversionType, "WSD");
 
 
                 // Read the file's bytes and then release the file
                 byte[] bytes = ReadBytesFromFile(PdfFile);
 
-                // Add returns the dataset itself, so every later pixelData.Add writes into this
-                // same dataset.
-                var pixelData = dataset.Add<byte>(DicomTag.EncapsulatedDocument, bytes);
+                dataset.Add<byte>(DicomTag.EncapsulatedDocument, bytes);
 
-                pixelData.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomIntegerString(DicomTag.InstanceNumber, Instance) });
-                pixelData.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomDate(DicomTag.ContentDate, DateTime.Now) });
-                pixelData.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomTime(DicomTag.ContentTime, DateTime.Now) });
-                pixelData.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomDateTime(DicomTag.AcquisitionDateTime, DateTime.Now) });
+                dataset.Add(new DicomIntegerString(DicomTag.InstanceNumber, Instance));
+                dataset.Add(new DicomDate(DicomTag.ContentDate, DateTime.Now));
+                dataset.Add(new DicomTime(DicomTag.ContentTime, DateTime.Now));
+                dataset.Add(new DicomDateTime(DicomTag.AcquisitionDateTime, DateTime.Now));
 
-                pixelData.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomCodeString(DicomTag.ImageLaterality, "") });
-                pixelData.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomCodeString(DicomTag.BurnedInAnnotation, "YES") });
+                dataset.Add(new DicomCodeString(DicomTag.ImageLaterality, ""));
+                dataset.Add(new DicomCodeString(DicomTag.BurnedInAnnotation, "YES"));
 
-                pixelData.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomShortText(DicomTag.DocumentTitle, "Document") });
-                pixelData.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomLongString(DicomTag.MIMETypeOfEncapsulatedDocument, "application/pdf") });
+                dataset.Add(new DicomShortText(DicomTag.DocumentTitle, "Document"));
+                dataset.Add(new DicomLongString(DicomTag.MIMETypeOfEncapsulatedDocument, "application/pdf"));
 
                 //ConceptNameCodeSequence  (0040, A043)
                 //Must be sent even with zero-length. 
-                global::Dicom.DicomSequence conceptNameCodeSequence = new global::Dicom.DicomSequence(global::Dicom.DicomTag.ConceptNameCodeSequence, new global::Dicom.DicomDataset[] { 
-                                                   new global::Dicom.DicomDataset(new global::Dicom.DicomItem[] { 
-                                                       new global::Dicom.DicomShortString(global::Dicom.DicomTag.CodeValue, ""), //empty string
-                                                       new global::Dicom.DicomShortString(global::Dicom.DicomTag.CodingSchemeDesignator, ""), //empty string
-                                                       new global::Dicom.DicomShortString(global::Dicom.DicomTag.CodeMeaning, "") //empty string
-                                                     })
-                                                   });
-                dataset.Add(new DicomItem[] { conceptNameCodeSequence });
+                DicomSequence conceptNameCodeSequence = new DicomSequence(DicomTag.ConceptNameCodeSequence,
+                                                   new DicomDataset(
+                                                       new DicomShortString(DicomTag.CodeValue, ""), //empty string
+                                                       new DicomShortString(DicomTag.CodingSchemeDesignator, ""), //empty string
+                                                       new DicomShortString(DicomTag.CodeMeaning, "") //empty string
+                                                     ));
+                dataset.Add(conceptNameCodeSequence);
 
                 var dicomFile = new global::Dicom.DicomFile(dataset);
                 dicomFile.Save(outputDicomFile);
@@ -117,8 +114,8 @@ namespace Alvevia.Canvas.Desktop.Dicom
             try
             {
 
-                ds.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomPersonName(DicomTag.PatientName, string.IsNullOrEmpty(CStore.PatientDicomName) ? string.Empty : CStore.PatientDicomName) });
-                ds.Add(new global::Dicom.DicomItem[] { new global::Dicom.DicomLongString(DicomTag.PatientID, string.IsNullOrEmpty(CStore.PatientID) ? string.Empty : CStore.PatientID) });
+                ds.Add(new DicomPersonName(DicomTag.PatientName, string.IsNullOrEmpty(CStore.PatientDicomName) ? string.Empty : CStore.PatientDicomName));
+                ds.Add(new DicomLongString(DicomTag.PatientID, string.IsNullOrEmpty(CStore.PatientID) ? string.Empty : CStore.PatientID));
             }
             catch (Exception e)
             {
