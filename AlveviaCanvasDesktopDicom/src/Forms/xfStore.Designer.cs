@@ -29,13 +29,13 @@ namespace Alvevia.Canvas.Desktop.Dicom.Forms
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(xfStore));
-            this.gcvCFindResponse = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcvCStoreStatus = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colFileName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colModality = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSeriesInstanceUid = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colStatus = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colComplete = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gcCFindResponse = new DevExpress.XtraGrid.GridControl();
+            this.gcCStoreStatus = new DevExpress.XtraGrid.GridControl();
             this.xpcCStoreStatus = new DevExpress.Xpo.XPCollection();
             this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
             this.marqueeProgressBarControl1 = new DevExpress.XtraEditors.MarqueeProgressBarControl();
@@ -43,8 +43,8 @@ namespace Alvevia.Canvas.Desktop.Dicom.Forms
             this.sbStore = new DevExpress.XtraEditors.SimpleButton();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            ((System.ComponentModel.ISupportInitialize)(this.gcvCFindResponse)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcCFindResponse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcvCStoreStatus)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcCStoreStatus)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xpcCStoreStatus)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             this.splitContainerControl1.SuspendLayout();
@@ -54,22 +54,22 @@ namespace Alvevia.Canvas.Desktop.Dicom.Forms
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // gcvCFindResponse
+            // gcvCStoreStatus
             // 
-            this.gcvCFindResponse.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gcvCStoreStatus.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colFileName,
             this.colModality,
             this.colSeriesInstanceUid,
             this.colStatus,
             this.colComplete});
-            this.gcvCFindResponse.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFullFocus;
-            this.gcvCFindResponse.GridControl = this.gcCFindResponse;
-            this.gcvCFindResponse.Name = "gcvCFindResponse";
-            this.gcvCFindResponse.OptionsBehavior.Editable = false;
-            this.gcvCFindResponse.OptionsDetail.EnableMasterViewMode = false;
-            this.gcvCFindResponse.OptionsSelection.EnableAppearanceFocusedCell = false;
-            this.gcvCFindResponse.OptionsView.ShowGroupPanel = false;
-            this.gcvCFindResponse.OptionsView.ShowIndicator = false;
+            this.gcvCStoreStatus.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFullFocus;
+            this.gcvCStoreStatus.GridControl = this.gcCStoreStatus;
+            this.gcvCStoreStatus.Name = "gcvCStoreStatus";
+            this.gcvCStoreStatus.OptionsBehavior.Editable = false;
+            this.gcvCStoreStatus.OptionsDetail.EnableMasterViewMode = false;
+            this.gcvCStoreStatus.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gcvCStoreStatus.OptionsView.ShowGroupPanel = false;
+            this.gcvCStoreStatus.OptionsView.ShowIndicator = false;
             // 
             // colFileName
             // 
@@ -109,17 +109,17 @@ namespace Alvevia.Canvas.Desktop.Dicom.Forms
             this.colComplete.VisibleIndex = 0;
             this.colComplete.Width = 32;
             // 
-            // gcCFindResponse
+            // gcCStoreStatus
             // 
-            this.gcCFindResponse.DataSource = this.xpcCStoreStatus;
-            this.gcCFindResponse.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcCFindResponse.Location = new System.Drawing.Point(0, 0);
-            this.gcCFindResponse.MainView = this.gcvCFindResponse;
-            this.gcCFindResponse.Name = "gcCFindResponse";
-            this.gcCFindResponse.Size = new System.Drawing.Size(592, 314);
-            this.gcCFindResponse.TabIndex = 1;
-            this.gcCFindResponse.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gcvCFindResponse});
+            this.gcCStoreStatus.DataSource = this.xpcCStoreStatus;
+            this.gcCStoreStatus.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcCStoreStatus.Location = new System.Drawing.Point(0, 0);
+            this.gcCStoreStatus.MainView = this.gcvCStoreStatus;
+            this.gcCStoreStatus.Name = "gcCStoreStatus";
+            this.gcCStoreStatus.Size = new System.Drawing.Size(592, 314);
+            this.gcCStoreStatus.TabIndex = 1;
+            this.gcCStoreStatus.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gcvCStoreStatus});
             // 
             // xpcCStoreStatus
             // 
@@ -133,7 +133,7 @@ namespace Alvevia.Canvas.Desktop.Dicom.Forms
             this.splitContainerControl1.Location = new System.Drawing.Point(0, 0);
             this.splitContainerControl1.Name = "splitContainerControl1";
             this.splitContainerControl1.Panel1.Text = "Panel1";
-            this.splitContainerControl1.Panel2.Controls.Add(this.gcCFindResponse);
+            this.splitContainerControl1.Panel2.Controls.Add(this.gcCStoreStatus);
             this.splitContainerControl1.Panel2.Controls.Add(this.marqueeProgressBarControl1);
             this.splitContainerControl1.Panel2.Text = "Panel2";
             this.splitContainerControl1.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Panel2;
@@ -218,8 +218,8 @@ namespace Alvevia.Canvas.Desktop.Dicom.Forms
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Dicom Store";
             this.Load += new System.EventHandler(this.xfStore_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.gcvCFindResponse)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcCFindResponse)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcvCStoreStatus)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcCStoreStatus)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xpcCStoreStatus)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
@@ -231,8 +231,8 @@ namespace Alvevia.Canvas.Desktop.Dicom.Forms
         }
 
         #endregion
-        private DevExpress.XtraGrid.Views.Grid.GridView gcvCFindResponse;
-        private DevExpress.XtraGrid.GridControl gcCFindResponse;
+        private DevExpress.XtraGrid.Views.Grid.GridView gcvCStoreStatus;
+        private DevExpress.XtraGrid.GridControl gcCStoreStatus;
         private DevExpress.Xpo.XPCollection xpcCStoreStatus;
         private DevExpress.XtraGrid.Columns.GridColumn colFileName;
         private DevExpress.XtraGrid.Columns.GridColumn colModality;

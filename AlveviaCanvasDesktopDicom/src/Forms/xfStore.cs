@@ -111,7 +111,7 @@ namespace Alvevia.Canvas.Desktop.Dicom.Forms
                     };
                     xpcCStoreStatus.Add(currentStatus);
                 }
-                gcvCFindResponse.RefreshData();
+                gcvCStoreStatus.RefreshData();
             }
         }
         /// <summary>
@@ -152,7 +152,7 @@ namespace Alvevia.Canvas.Desktop.Dicom.Forms
                 {
                     // Runs after both outcomes so the row's new status is shown before the next
                     // file is sent.
-                    gcvCFindResponse.RefreshData();
+                    gcvCStoreStatus.RefreshData();
                 }
                 // The loop runs on the UI thread, so this lets the grid repaint and the marquee
                 // animate between sends. Store stays disabled meanwhile, so a click cannot start
