@@ -8,7 +8,7 @@ namespace Canvas_Dicom_Printer.Forms
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraEditors.SimpleButton sbOk;
         private DevExpress.XtraEditors.SimpleButton sbCancel;
-        private DevExpress.Xpo.XPCollection xcpOptions;
+        private DevExpress.Xpo.XPCollection xpcOptions;
         private DevExpress.XtraDataLayout.DataLayoutControl dataLayoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
         private DevExpress.XtraEditors.TextEdit AutosaveFilenameTextEdit;
@@ -81,7 +81,7 @@ namespace Canvas_Dicom_Printer.Forms
             this.sbCancel = new DevExpress.XtraEditors.SimpleButton();
             this.dataLayoutControl1 = new DevExpress.XtraDataLayout.DataLayoutControl();
             this.AutosaveFilenameTextEdit = new DevExpress.XtraEditors.TextEdit();
-            this.xcpOptions = new DevExpress.Xpo.XPCollection();
+            this.xpcOptions = new DevExpress.Xpo.XPCollection();
             this.AutosaveStartStandardProgramSpinEdit = new DevExpress.XtraEditors.SpinEdit();
             this.StandardSubjectTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.StandardTitleTextEdit = new DevExpress.XtraEditors.TextEdit();
@@ -120,7 +120,7 @@ namespace Canvas_Dicom_Printer.Forms
             ((System.ComponentModel.ISupportInitialize)(this.dataLayoutControl1)).BeginInit();
             this.dataLayoutControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.AutosaveFilenameTextEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.xcpOptions)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xpcOptions)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.AutosaveStartStandardProgramSpinEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.StandardSubjectTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.StandardTitleTextEdit.Properties)).BeginInit();
@@ -239,7 +239,7 @@ namespace Canvas_Dicom_Printer.Forms
             this.dataLayoutControl1.Controls.Add(this.RunProgramAfterSavingProgramParametersTextEdit);
             this.dataLayoutControl1.Controls.Add(this.RunProgramAfterSavingTextEdit);
             this.dataLayoutControl1.Controls.Add(this.RunProgramAfterSavingProgramnameTextEdit);
-            this.dataLayoutControl1.DataSource = this.xcpOptions;
+            this.dataLayoutControl1.DataSource = this.xpcOptions;
             this.dataLayoutControl1.Dock = System.Windows.Forms.DockStyle.Top;
             this.dataLayoutControl1.Location = new System.Drawing.Point(0, 118);
             this.dataLayoutControl1.Name = "dataLayoutControl1";
@@ -250,21 +250,21 @@ namespace Canvas_Dicom_Printer.Forms
             // 
             // AutosaveFilenameTextEdit
             // 
-            this.AutosaveFilenameTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xcpOptions, "AutosaveFilename", true));
+            this.AutosaveFilenameTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcOptions, "AutosaveFilename", true));
             this.AutosaveFilenameTextEdit.Location = new System.Drawing.Point(241, 38);
             this.AutosaveFilenameTextEdit.Name = "AutosaveFilenameTextEdit";
             this.AutosaveFilenameTextEdit.Size = new System.Drawing.Size(480, 20);
             this.AutosaveFilenameTextEdit.StyleController = this.dataLayoutControl1;
             this.AutosaveFilenameTextEdit.TabIndex = 5;
             // 
-            // xcpOptions
+            // xpcOptions
             // 
-            this.xcpOptions.LoadingEnabled = false;
-            this.xcpOptions.ObjectType = typeof(Canvas_Dicom_Printer.Utility.PdfCreatorOption);
+            this.xpcOptions.LoadingEnabled = false;
+            this.xpcOptions.ObjectType = typeof(Canvas_Dicom_Printer.Utility.PdfCreatorOption);
             // 
             // AutosaveStartStandardProgramSpinEdit
             // 
-            this.AutosaveStartStandardProgramSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xcpOptions, "AutosaveStartStandardProgram", true));
+            this.AutosaveStartStandardProgramSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcOptions, "AutosaveStartStandardProgram", true));
             this.AutosaveStartStandardProgramSpinEdit.EditValue = new decimal(new int[] {
             0,
             0,
@@ -280,7 +280,7 @@ namespace Canvas_Dicom_Printer.Forms
             // 
             // StandardSubjectTextEdit
             // 
-            this.StandardSubjectTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xcpOptions, "StandardSubject", true));
+            this.StandardSubjectTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcOptions, "StandardSubject", true));
             this.StandardSubjectTextEdit.Location = new System.Drawing.Point(12, 133);
             this.StandardSubjectTextEdit.Name = "StandardSubjectTextEdit";
             this.StandardSubjectTextEdit.Size = new System.Drawing.Size(352, 20);
@@ -289,7 +289,7 @@ namespace Canvas_Dicom_Printer.Forms
             // 
             // StandardTitleTextEdit
             // 
-            this.StandardTitleTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xcpOptions, "StandardTitle", true));
+            this.StandardTitleTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcOptions, "StandardTitle", true));
             this.StandardTitleTextEdit.Location = new System.Drawing.Point(368, 133);
             this.StandardTitleTextEdit.Name = "StandardTitleTextEdit";
             this.StandardTitleTextEdit.Size = new System.Drawing.Size(353, 20);
@@ -298,7 +298,7 @@ namespace Canvas_Dicom_Printer.Forms
             // 
             // RunProgramAfterSavingWaitUntilReadySpinEdit
             // 
-            this.RunProgramAfterSavingWaitUntilReadySpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xcpOptions, "RunProgramAfterSavingWaitUntilReady", true));
+            this.RunProgramAfterSavingWaitUntilReadySpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcOptions, "RunProgramAfterSavingWaitUntilReady", true));
             this.RunProgramAfterSavingWaitUntilReadySpinEdit.EditValue = new decimal(new int[] {
             0,
             0,
@@ -314,7 +314,7 @@ namespace Canvas_Dicom_Printer.Forms
             // 
             // RunProgramAfterSavingWindowstyleSpinEdit
             // 
-            this.RunProgramAfterSavingWindowstyleSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xcpOptions, "RunProgramAfterSavingWindowstyle", true));
+            this.RunProgramAfterSavingWindowstyleSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcOptions, "RunProgramAfterSavingWindowstyle", true));
             this.RunProgramAfterSavingWindowstyleSpinEdit.EditValue = new decimal(new int[] {
             0,
             0,
@@ -330,7 +330,7 @@ namespace Canvas_Dicom_Printer.Forms
             // 
             // AutosaveDirectoryTextEdit
             // 
-            this.AutosaveDirectoryTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xcpOptions, "AutosaveDirectory", true));
+            this.AutosaveDirectoryTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcOptions, "AutosaveDirectory", true));
             this.AutosaveDirectoryTextEdit.Location = new System.Drawing.Point(241, 12);
             this.AutosaveDirectoryTextEdit.Name = "AutosaveDirectoryTextEdit";
             this.AutosaveDirectoryTextEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -343,7 +343,7 @@ namespace Canvas_Dicom_Printer.Forms
             // 
             // UseAutosaveSpinEdit
             // 
-            this.UseAutosaveSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xcpOptions, "UseAutosave", true));
+            this.UseAutosaveSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcOptions, "UseAutosave", true));
             this.UseAutosaveSpinEdit.EditValue = new decimal(new int[] {
             0,
             0,
@@ -361,7 +361,7 @@ namespace Canvas_Dicom_Printer.Forms
             // 
             // UseAutosaveDirectorySpinEdit
             // 
-            this.UseAutosaveDirectorySpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xcpOptions, "UseAutosaveDirectory", true));
+            this.UseAutosaveDirectorySpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcOptions, "UseAutosaveDirectory", true));
             this.UseAutosaveDirectorySpinEdit.EditValue = new decimal(new int[] {
             0,
             0,
@@ -379,7 +379,7 @@ namespace Canvas_Dicom_Printer.Forms
             // 
             // AutosaveFormatTextEdit
             // 
-            this.AutosaveFormatTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xcpOptions, "AutosaveFormat", true));
+            this.AutosaveFormatTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcOptions, "AutosaveFormat", true));
             this.AutosaveFormatTextEdit.Location = new System.Drawing.Point(241, 62);
             this.AutosaveFormatTextEdit.Name = "AutosaveFormatTextEdit";
             this.AutosaveFormatTextEdit.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
@@ -392,7 +392,7 @@ namespace Canvas_Dicom_Printer.Forms
             // 
             // RunProgramAfterSavingProgramParametersTextEdit
             // 
-            this.RunProgramAfterSavingProgramParametersTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xcpOptions, "RunProgramAfterSavingProgramParameters", true));
+            this.RunProgramAfterSavingProgramParametersTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcOptions, "RunProgramAfterSavingProgramParameters", true));
             this.RunProgramAfterSavingProgramParametersTextEdit.Location = new System.Drawing.Point(241, 215);
             this.RunProgramAfterSavingProgramParametersTextEdit.Name = "RunProgramAfterSavingProgramParametersTextEdit";
             this.RunProgramAfterSavingProgramParametersTextEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -404,7 +404,7 @@ namespace Canvas_Dicom_Printer.Forms
             // 
             // RunProgramAfterSavingTextEdit
             // 
-            this.RunProgramAfterSavingTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xcpOptions, "RunProgramAfterSaving", true));
+            this.RunProgramAfterSavingTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcOptions, "RunProgramAfterSaving", true));
             this.RunProgramAfterSavingTextEdit.Location = new System.Drawing.Point(488, 173);
             this.RunProgramAfterSavingTextEdit.Name = "RunProgramAfterSavingTextEdit";
             this.RunProgramAfterSavingTextEdit.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
@@ -416,7 +416,7 @@ namespace Canvas_Dicom_Printer.Forms
             // 
             // RunProgramAfterSavingProgramnameTextEdit
             // 
-            this.RunProgramAfterSavingProgramnameTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xcpOptions, "RunProgramAfterSavingProgramname", true));
+            this.RunProgramAfterSavingProgramnameTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpcOptions, "RunProgramAfterSavingProgramname", true));
             this.RunProgramAfterSavingProgramnameTextEdit.Location = new System.Drawing.Point(12, 257);
             this.RunProgramAfterSavingProgramnameTextEdit.Name = "RunProgramAfterSavingProgramnameTextEdit";
             this.RunProgramAfterSavingProgramnameTextEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -669,7 +669,7 @@ namespace Canvas_Dicom_Printer.Forms
             ((System.ComponentModel.ISupportInitialize)(this.dataLayoutControl1)).EndInit();
             this.dataLayoutControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.AutosaveFilenameTextEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.xcpOptions)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xpcOptions)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AutosaveStartStandardProgramSpinEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.StandardSubjectTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.StandardTitleTextEdit.Properties)).EndInit();

@@ -19,39 +19,36 @@ namespace Canvas_Dicom_Printer.Forms
             pdfCreator =  new clsPDFCreator();
         }
 
-        private clsPDFCreator c;
+        private clsPDFCreator creator;
         private clsPDFCreator pdfCreator
         {
-            get { return c; }
-            set { c = value; }
+            get { return creator; }
+            set { creator = value; }
         }
 
         private void xfPrinterProperties_Load(object sender, EventArgs e)
         {
-            Collection ar = pdfCreator.cGetPDFCreatorPrinters();
+            Collection printers = pdfCreator.cGetPDFCreatorPrinters();
 
-            foreach (Object one in ar)
+            foreach (Object printer in printers)
             {
-                cbeVirtualPrinters.Properties.Items.Add(one);
+                cbeVirtualPrinters.Properties.Items.Add(printer);
             }
         }
 
         private void cbeVirtualPrinters_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Object aa = cbeVirtualPrinters.SelectedItem;
-            string a = aa.ToString();
-
-            GetProfileValues(a);
+            GetProfileValues(cbeVirtualPrinters.SelectedItem.ToString());
         }
 
         private void GetProfileValues(String ProfileName)
         {
             // Each profile is a new option object, and the collection is emptied first so it holds
             // exactly one item. The editors are bound to that first item, and Save reads
-            // xcpOptions[0].
+            // xpcOptions[0].
             PdfCreatorOption pdfCreatorOption = new PdfCreatorOption(pdfCreator,ProfileName);
-            while (xcpOptions.Count != 0) xcpOptions.Remove(xcpOptions[0]);
-            xcpOptions.Add(pdfCreatorOption);
+            while (xpcOptions.Count != 0) xpcOptions.Remove(xpcOptions[0]);
+            xpcOptions.Add(pdfCreatorOption);
         }
 
         private void RunProgramAfterSavingProgramParametersTextEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -124,15 +121,10 @@ namespace Canvas_Dicom_Printer.Forms
             ValidateChildren();
             //get the current state - list should only contain ONE object
 
-            int i = xcpOptions.Count;
             // The collection is empty until a printer is picked, so saving before then does
             // nothing.
-            if (i == 0) return;
-            PdfCreatorOption opt = xcpOptions[0] as PdfCreatorOption;
-            String st1 = opt.RunProgramAfterSavingProgramname;
-            String st = RunProgramAfterSavingProgramnameTextEdit.EditValue.ToString();
-
-
+            if (xpcOptions.Count == 0) return;
+            PdfCreatorOption opt = xpcOptions[0] as PdfCreatorOption;
 
             if (opt != null)
             {
