@@ -117,7 +117,7 @@ namespace Tests
             pdf[printer, "AutosaveFormat"] = 9L;
             using (var p = new RunningProgram())
             {
-                var getting = Page(p, "bsvtGettingsStarted", "xcGettingStarted");
+                var getting = Page(p, "bsvtGettingStarted", "xcGettingStarted");
                 var x = Dialog<xfPrinterProperties>(() => Click(Ui.Field<Control>(getting, "sbPrinterSettings")));
                 Func<string, BaseEdit> edit = name => Ui.Field<BaseEdit>(x, name);
                 var list = Ui.Field<ComboBoxEdit>(x, "cbeVirtualPrinters");
@@ -180,7 +180,7 @@ namespace Tests
         /// A Getting Started button: the backstage closes and that dialog opens.
         static T Started<T>(RunningProgram p, string button) where T : Form
         {
-            var x = Dialog<T>(() => Click(Ui.Field<Control>(Page(p, "bsvtGettingsStarted", "xcGettingStarted"), button)));
+            var x = Dialog<T>(() => Click(Ui.Field<Control>(Page(p, "bsvtGettingStarted", "xcGettingStarted"), button)));
             Assert.False(Ui.Get(p.Form, () => p.Field<BackstageViewControl>("backstageViewControl1").Visible));
             return x;
         }
@@ -195,7 +195,7 @@ namespace Tests
                 Ui.Close(Started<xfSettings>(p, "sbDicomSettings"), "Cancel");
                 Ui.Close(Started<xfNewPrinter>(p, "sbRegisterPrinter"), "Cancel");
                 Ui.Close(Started<xfPrinterProperties>(p, "sbPrinterSettings"), "Cancel");
-                Click(Ui.Field<Control>(Page(p, "bsvtGettingsStarted", "xcGettingStarted"), "sbInstallPrinterDrivers"));
+                Click(Ui.Field<Control>(Page(p, "bsvtGettingStarted", "xcGettingStarted"), "sbInstallPrinterDrivers"));
                 Assert.EndsWith("/" + url + "\n", Opened(1));
                 Assert.True(Ui.Get(p.Form, () => p.Form.Visible));
             }

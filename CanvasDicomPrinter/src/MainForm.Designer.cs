@@ -124,7 +124,7 @@ namespace Canvas_Dicom_Printer
         private BackstageViewTabItem bsvtiYouTube;
         private SimpleButton sbStoreDicoms;
         private BackstageViewClientControl bsvccGettingStarted;
-        private BackstageViewTabItem bsvtGettingsStarted;
+        private BackstageViewTabItem bsvtGettingStarted;
         private BackstageViewItemSeparator backstageViewItemSeparator1;
         private BarEditItem beiPopupFiles;
         private RepositoryItemPopupContainerEdit repositoryItemPopupContainerEdit1;
@@ -202,7 +202,7 @@ namespace Canvas_Dicom_Printer
             this.bsvbiEmailSupport = new DevExpress.XtraBars.Ribbon.BackstageViewButtonItem();
             this.backstageViewItemSeparator1 = new DevExpress.XtraBars.Ribbon.BackstageViewItemSeparator();
             this.backstageViewTabItem1 = new DevExpress.XtraBars.Ribbon.BackstageViewTabItem();
-            this.bsvtGettingsStarted = new DevExpress.XtraBars.Ribbon.BackstageViewTabItem();
+            this.bsvtGettingStarted = new DevExpress.XtraBars.Ribbon.BackstageViewTabItem();
             this.bsvtiYouTube = new DevExpress.XtraBars.Ribbon.BackstageViewTabItem();
             this.icSmall = new DevExpress.Utils.ImageCollection(this.components);
             this.bbiInstallPrinter = new DevExpress.XtraBars.BarButtonItem();
@@ -434,12 +434,12 @@ namespace Canvas_Dicom_Printer
             this.backstageViewControl1.Items.Add(this.bsvbiEmailSupport);
             this.backstageViewControl1.Items.Add(this.backstageViewItemSeparator1);
             this.backstageViewControl1.Items.Add(this.backstageViewTabItem1);
-            this.backstageViewControl1.Items.Add(this.bsvtGettingsStarted);
+            this.backstageViewControl1.Items.Add(this.bsvtGettingStarted);
             this.backstageViewControl1.Items.Add(this.bsvtiYouTube);
             this.backstageViewControl1.Location = new System.Drawing.Point(99, 62);
             this.backstageViewControl1.Name = "backstageViewControl1";
             this.backstageViewControl1.Ribbon = this.ribbonControl1;
-            this.backstageViewControl1.SelectedTab = this.bsvtGettingsStarted;
+            this.backstageViewControl1.SelectedTab = this.bsvtGettingStarted;
             this.backstageViewControl1.SelectedTabIndex = 3;
             this.backstageViewControl1.Size = new System.Drawing.Size(372, 366);
             this.backstageViewControl1.TabIndex = 6;
@@ -486,13 +486,13 @@ namespace Canvas_Dicom_Printer
             this.backstageViewTabItem1.Name = "backstageViewTabItem1";
             this.backstageViewTabItem1.Selected = false;
             // 
-            // bsvtGettingsStarted
+            // bsvtGettingStarted
             // 
-            this.bsvtGettingsStarted.Caption = "Getting Started";
-            this.bsvtGettingsStarted.ContentControl = this.bsvccGettingStarted;
-            this.bsvtGettingsStarted.Glyph = global::Canvas_Dicom_Printer.Properties.Resources.start_here_kubuntu_32;
-            this.bsvtGettingsStarted.Name = "bsvtGettingsStarted";
-            this.bsvtGettingsStarted.Selected = true;
+            this.bsvtGettingStarted.Caption = "Getting Started";
+            this.bsvtGettingStarted.ContentControl = this.bsvccGettingStarted;
+            this.bsvtGettingStarted.Glyph = global::Canvas_Dicom_Printer.Properties.Resources.start_here_kubuntu_32;
+            this.bsvtGettingStarted.Name = "bsvtGettingStarted";
+            this.bsvtGettingStarted.Selected = true;
             // 
             // bsvtiYouTube
             // 

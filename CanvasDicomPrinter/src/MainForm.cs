@@ -563,7 +563,6 @@ namespace Canvas_Dicom_Printer
         private CStoreRequest GetStorageRequests()
         {
             CStoreRequest store = xpcCStore[ 0 ] as CStoreRequest;
-            var currentPatient = xpcCStore[ 0 ] as CStoreRequest;
 
             // Files are cleared first so that repeated store attempts do not send files from an
             // earlier attempt.
@@ -575,7 +574,7 @@ namespace Canvas_Dicom_Printer
             foreach( PdfFile pdf in xpcPdfFiles )
             {
                 string file = string.Empty;
-                Alvevia.Canvas.Desktop.Dicom.EncapsulatedPDF.Create( currentPatient, SystemHelper.TemporaryPath, pdf.FullPath, ref file, i, uid );
+                Alvevia.Canvas.Desktop.Dicom.EncapsulatedPDF.Create( store, SystemHelper.TemporaryPath, pdf.FullPath, ref file, i, uid );
                 store.Files.Add( file );
                 i++;
             }
