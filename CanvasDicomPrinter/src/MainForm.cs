@@ -311,11 +311,11 @@ namespace Canvas_Dicom_Printer
             if( fbd.ShowDialog() == DialogResult.OK )
             {
                 // Every PDF is written with the details of the first request only.
-                CStoreRequest response = ( xpcCStore[ 0 ] as CStoreRequest );
+                CStoreRequest request = xpcCStore[ 0 ] as CStoreRequest;
                 foreach( PdfFile pdf in xpcPdfFiles )
                 {
                     string file = string.Empty;
-                    Alvevia.Canvas.Desktop.Dicom.EncapsulatedPDF.Create( response, fbd.SelectedPath, pdf.FullPath, ref file );
+                    Alvevia.Canvas.Desktop.Dicom.EncapsulatedPDF.Create( request, fbd.SelectedPath, pdf.FullPath, ref file );
                 }
 
                 DevExpress.XtraEditors.XtraMessageBox.Show( "Conversion Complete" );
